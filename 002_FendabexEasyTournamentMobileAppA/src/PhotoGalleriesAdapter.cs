@@ -1,0 +1,8 @@
+using Android.Runtime;
+
+namespace Fendabex.EasyTournamentMobileApp.Android
+{
+    public class PhotoGalleriesAdapter
+    {
+    }
+}

@@ -1,0 +1,204 @@
+using System;
+using System.Net;
+using System.Text;
+using Fendabex.EasyTournamentMobileApp.Android.Shared;
+using Android.Util;
+using Android.Content;
+using Android.Graphics;
+using Android.Widget;
+using Android.Views;
+using Android.Graphics.Drawables;
+using Android.App;
+using Fendabex.EasyTournamentMobileApp.Core;
+using Fendabex.EasyTournamentMobileApp.Core.Model;
+using Fendabex.EasyTournamentMobileApp.Core.Model.Enum;
+
+namespace Fendabex.EasyTournamentMobileApp.Android.Shared
+{
+    public static class AppExtension
+    {
+        public static string DrawTypeCode(this Tournament tournament)
+        {
+            if (tournament.Circuit == TournamentCircuit.Telecard)
+            {
+                switch (tournament.Type)
+                {
+                    case TournamentType.SingleWomen:
+                        return "QS";
+                    case TournamentType.SingleMen:
+                        return "MS";
+                    case TournamentType.DoubleMen:
+                        return "MD";
+                    case TournamentType.DoubleWomen:
+                        return "QD";
+                    default:
+                        throw new ArgumentOutOfRangeException();
+                }
+            }
+
+            switch (tournament.Type)
+            {
+                case TournamentType.SingleWomen:
+                    return "RS";
+                case TournamentType.SingleMen:
+                    return "LS";
+                case TournamentType.DoubleMen:
+                    return "LD";
+                case TournamentType.DoubleWomen:
+                    return "RD";
+                default:
+                    throw new ArgumentOutOfRangeException();
+            }
+        }
+
+        public static string ToText(this WhenWillPlay whenWillPlay)
+        {
+            switch (whenWillPlay)
+            {
+                case WhenWillPlay.PlayingNow:
+                    return "Playing now";
+                case WhenWillPlay.Today:
+                    return "Today";
+                case WhenWillPlay.Tomorrow:
+                    return "Tomorrow";
+                default:
+                    return "Unknown";
+            }
+        }
+
+        public static string GetInCurrentLanguage(this int resId, Context context)
+        {
+            return context.GetString(resId);
+        }
+
+        public static Bitmap GetImageBitmapFromUrl(this string url)
+        {
+            Bitmap imageBitmap = null;
+            try
+            {
+                using (var webClient = new WebClient())
+                {
+                    var imageBytes = webClient.DownloadData(url);
+                    if (imageBytes != null && imageBytes.Length > 0)
+                    {
+                        imageBitmap = BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+                throw;
+            }
+            return imageBitmap;
+        }
+
+        public static Bitmap CropBitmap(this Bitmap uiimage, int width, int height)
+        {
+            var starty = (uiimage.Width > width) ? (int)((uiimage.Width - width) / 2) : 0;
+            var startx = (uiimage.Height > height) ? (int)((uiimage.Height - height)) : 0;
+            if (startx + height > uiimage.Height)
+            {
+                height = uiimage.Height - startx;
+            }
+            if (starty + width > uiimage.Width)
+            {
+                width = uiimage.Width - starty;
+            }
+            return Bitmap.CreateBitmap(uiimage, starty, startx, width, height);
+        }
+
+        public static Bitmap ScaleBitmap(this Bitmap uiimage, int width, int height)
+        {
+            Bitmap bitmap = null;
+            if (width > 0 && height > 0)
+            {
+                if ((float)uiimage.Width / uiimage.Height < (float)width / height)
+                {
+                    float scaleHeight = uiimage.Height * ((float)width / uiimage.Width);
+                    bitmap = Bitmap.CreateScaledBitmap(uiimage, width, (int)scaleHeight, true);
+                }
+                else
+                {
+                    float scaleWidth = uiimage.Width * ((float)height / uiimage.Height);
+                    bitmap = Bitmap.CreateScaledBitmap(uiimage, (int)scaleWidth, height, true);
+                }
+            }
+            return bitmap == null ? uiimage : bitmap;
+        }
+
+        public static void RecycleBitmap(this ImageView imageViewControl)
+        {
+            BitmapDrawable drawable = (BitmapDrawable)imageViewControl.Drawable;
+            if (drawable != null && !drawable.Bitmap.IsRecycled)
+            {
+                drawable.Bitmap.Recycle();
+            }
+
+            drawable = null;
+        }
+
+        public static void RecycleBitmap(this Bitmap image)
+        {
+            if (image != null && !image.IsRecycled)
+            {
+                image.Recycle();
+            } 
+            image = null; 
+        }
+
+        public static void SetHeightBasedOnChildren(this ListView listView,bool isAddedLine = false)
+        {
+            IListAdapter listAdapter = listView.Adapter;
+            if (listAdapter == null)
+            {
+                // pre-condition
+                return;
+            }
+
+            int totalHeight = 0;
+            for (int i = 0; i < listAdapter.Count; i++)
+            {
+                View listItem = listAdapter.GetView(i, null, listView);
+                listItem.Measure(0, 0);
+                totalHeight += listItem.MeasuredHeight;
+
+                if (i == listAdapter.Count - 1 & isAddedLine){
+                    totalHeight += listItem.MeasuredHeight;
+                }
+            }
+
+            ViewGroup.LayoutParams layoutParams = listView.LayoutParameters;
+            layoutParams.Height = totalHeight
+                          + (listView.DividerHeight * (listAdapter.Count - 1));
+            listView.LayoutParameters = layoutParams;
+        }
+
+        public static void SetHeightBasedOnChildren(this GridView gridView, bool isAddedLine = false)
+        {
+            IListAdapter listAdapter = gridView.Adapter;
+            if (listAdapter == null)
+            {
+                // pre-condition
+                return;
+            }
+
+            int totalHeight = 0;
+            for (int i = 0; i < listAdapter.Count; i++)
+            {
+                View listItem = listAdapter.GetView(i, null, gridView);
+                listItem.Measure(0, 0);
+                totalHeight += listItem.MeasuredHeight;
+
+                if (i == listAdapter.Count - 1 & isAddedLine){
+                    totalHeight += listItem.MeasuredHeight;
+                }
+            }
+
+            ViewGroup.LayoutParams layoutParams = gridView.LayoutParameters;
+            layoutParams.Height = (int)Math.Round((double)(totalHeight / gridView.NumColumns)) + 5 * (listAdapter.Count - 1);
+            gridView.LayoutParameters = layoutParams;
+        }
+
+
+    }
+}
