@@ -141,7 +141,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
             return tournament;
         }
 
-        public async Task<List<News>> GetNewsAsync(int? maxElements)
+        public async Task<List<News>> GetNewsAsync(int? maxElements = null)
         {
 			var url =
 				string.Format("{0}api/News/{1}/{2}?$orderby=Date desc&$filter=Year eq {3}", baseServiceUrl, language, tournamentGroupId, DateTime.Now.Year);

@@ -186,14 +186,14 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 				// Posted to the UI thread so callers on background threads can show the dialog.
 				this.RunOnUiThread(() => 
 					{
-						progressDialog = ProgressDialog.Show(this, "", this.Resources.GetString (Resource.String.Loading), true);
+						progressDialog = ProgressDialog.Show(this, "", this.Resources.GetString (Resource.String.loading), true);
 
 					});
 			}
 			catch(Exception)
 			{
 				// Falls back to a toast when the dialog cannot be shown.
-				AppDialog.ToastLoading (this, this.Resources.GetString (Resource.String.Loading), isLong);
+				AppDialog.ToastLoading (this, this.Resources.GetString (Resource.String.loading), isLong);
 			}
 		}
 
@@ -213,7 +213,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 
 		protected bool IsOnlyPortrait ()
 		{
-			return this.Resources.GetBoolean (Resource.Boolean.isOnlyPortrait);
+			return this.Resources.GetBoolean (Resource.Boolean.portrait_only);
 		}
 
 		/// <summary>
@@ -223,7 +223,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 		public bool IsSliderActive
 		{
 			get {
-				return this.Resources.GetBoolean (Resource.Boolean.isSliderEnable);
+				return this.Resources.GetBoolean (Resource.Boolean.with_slider);
 			}
 		}
 

@@ -586,6 +586,36 @@ namespace Fendabex.EasyTournamentMobileApp.Android {
 			// aapt resource value: 0x7f080025
 			public const int woncolor = 2131230757;
 			
+			// aapt resource value: 0x7f080048
+			public const int blackColor = 2131230792;
+			
+			// aapt resource value: 0x7f080049
+			public const int buttonBackground = 2131230793;
+			
+			// aapt resource value: 0x7f08004a
+			public const int buttonClickedBackground = 2131230794;
+			
+			// aapt resource value: 0x7f08004b
+			public const int imdb_bar = 2131230795;
+			
+			// aapt resource value: 0x7f08004c
+			public const int imdb_button = 2131230796;
+			
+			// aapt resource value: 0x7f08004d
+			public const int league_bg = 2131230797;
+			
+			// aapt resource value: 0x7f08004e
+			public const int light_grey_text = 2131230798;
+			
+			// aapt resource value: 0x7f08004f
+			public const int redColor = 2131230799;
+			
+			// aapt resource value: 0x7f080050
+			public const int schedule_bg = 2131230800;
+			
+			// aapt resource value: 0x7f080051
+			public const int schedule_time_bg = 2131230801;
+			
 			static Color() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -709,6 +739,18 @@ namespace Fendabex.EasyTournamentMobileApp.Android {
 			
 			// aapt resource value: 0x7f0a0005
 			public const int ua_iam_banner_width = 2131361797;
+			
+			// aapt resource value: 0x7f0a0026
+			public const int gridview_column_spacing = 2131361830;
+			
+			// aapt resource value: 0x7f0a0027
+			public const int heightVideo = 2131361831;
+			
+			// aapt resource value: 0x7f0a0028
+			public const int imageview_ticket_detail = 2131361832;
+			
+			// aapt resource value: 0x7f0a0029
+			public const int margin = 2131361833;
 			
 			static Dimension() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1166,6 +1208,12 @@ namespace Fendabex.EasyTournamentMobileApp.Android {
 			
 			// aapt resource value: 0x7f020094
 			public const int wtalogo = 2130837652;
+			
+			// aapt resource value: 0x7f020095
+			public const int bg_round_chooser_background = 2130837653;
+			
+			// aapt resource value: 0x7f020096
+			public const int bg_round_chooser_background_selected = 2130837654;
 			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1774,6 +1822,285 @@ namespace Fendabex.EasyTournamentMobileApp.Android {
 			// aapt resource value: 0x7f0b009b
 			public const int youtube_view = 2131427483;
 			
+			// aapt resource value: 0x7f0b00c7
+			public const int age = 2131427527;
+			
+			// aapt resource value: 0x7f0b00c8
+			public const int best = 2131427528;
+			
+			// aapt resource value: 0x7f0b00c9
+			public const int birthplace = 2131427529;
+			
+			// aapt resource value: 0x7f0b00ca
+			public const int btn_on_court = 2131427530;
+			
+			// aapt resource value: 0x7f0b00cb
+			public const int btn_still_in_trn = 2131427531;
+			
+			// aapt resource value: 0x7f0b00cc
+			public const int btnHighlights = 2131427532;
+			
+			// aapt resource value: 0x7f0b00cd
+			public const int btnInterviews = 2131427533;
+			
+			// aapt resource value: 0x7f0b00ce
+			public const int btnMore = 2131427534;
+			
+			// aapt resource value: 0x7f0b00cf
+			public const int button_back = 2131427535;
+			
+			// aapt resource value: 0x7f0b00d0
+			public const int button_menu = 2131427536;
+			
+			// aapt resource value: 0x7f0b00d1
+			public const int cm = 2131427537;
+			
+			// aapt resource value: 0x7f0b00d2
+			public const int coach = 2131427538;
+			
+			// aapt resource value: 0x7f0b00d3
+			public const int completedBt = 2131427539;
+			
+			// aapt resource value: 0x7f0b00d4
+			public const int content_frame_subtitle = 2131427540;
+			
+			// aapt resource value: 0x7f0b00d5
+			public const int country = 2131427541;
+			
+			// aapt resource value: 0x7f0b00d6
+			public const int dateTextView = 2131427542;
+			
+			// aapt resource value: 0x7f0b00d7
+			public const int detailContentTextView = 2131427543;
+			
+			// aapt resource value: 0x7f0b00d8
+			public const int detailImageView = 2131427544;
+			
+			// aapt resource value: 0x7f0b00d9
+			public const int detailPhotoImage = 2131427545;
+			
+			// aapt resource value: 0x7f0b00da
+			public const int detailPhotoTitle = 2131427546;
+			
+			// aapt resource value: 0x7f0b00db
+			public const int detailScroller = 2131427547;
+			
+			// aapt resource value: 0x7f0b00dc
+			public const int detailTitleTextView = 2131427548;
+			
+			// aapt resource value: 0x7f0b00dd
+			public const int draw_webview = 2131427549;
+			
+			// aapt resource value: 0x7f0b00de
+			public const int dropDownTournaments = 2131427550;
+			
+			// aapt resource value: 0x7f0b00df
+			public const int firstName = 2131427551;
+			
+			// aapt resource value: 0x7f0b00e0
+			public const int fragmentContent = 2131427552;
+			
+			// aapt resource value: 0x7f0b00e1
+			public const int fragmentTxt = 2131427553;
+			
+			// aapt resource value: 0x7f0b00e2
+			public const int googlePlayAdsLayout = 2131427554;
+			
+			// aapt resource value: 0x7f0b00e3
+			public const int gvhAds = 2131427555;
+			
+			// aapt resource value: 0x7f0b00e4
+			public const int imageRotatorImg = 2131427556;
+			
+			// aapt resource value: 0x7f0b00e5
+			public const int infoWebView = 2131427557;
+			
+			// aapt resource value: 0x7f0b00e6
+			public const int ivpg = 2131427558;
+			
+			// aapt resource value: 0x7f0b00e7
+			public const int ivVideoImage = 2131427559;
+			
+			// aapt resource value: 0x7f0b00e8
+			public const int labelNotificationDateUtc = 2131427560;
+			
+			// aapt resource value: 0x7f0b00e9
+			public const int labelNotificationMessage = 2131427561;
+			
+			// aapt resource value: 0x7f0b00ea
+			public const int lastName = 2131427562;
+			
+			// aapt resource value: 0x7f0b00eb
+			public const int layoutATP = 2131427563;
+			
+			// aapt resource value: 0x7f0b00ec
+			public const int layoutTitle = 2131427564;
+			
+			// aapt resource value: 0x7f0b00ed
+			public const int layoutWTA = 2131427565;
+			
+			// aapt resource value: 0x7f0b00ee
+			public const int list_frame = 2131427566;
+			
+			// aapt resource value: 0x7f0b00ef
+			public const int listViewManDouble = 2131427567;
+			
+			// aapt resource value: 0x7f0b00f0
+			public const int listViewManSingle = 2131427568;
+			
+			// aapt resource value: 0x7f0b00f1
+			public const int listViewPlayers = 2131427569;
+			
+			// aapt resource value: 0x7f0b00f2
+			public const int listViewPlayers2 = 2131427570;
+			
+			// aapt resource value: 0x7f0b00f3
+			public const int listViewWomenDouble = 2131427571;
+			
+			// aapt resource value: 0x7f0b00f4
+			public const int listViewWomenSingle = 2131427572;
+			
+			// aapt resource value: 0x7f0b00f5
+			public const int liveBt = 2131427573;
+			
+			// aapt resource value: 0x7f0b00f6
+			public const int lvNotifications = 2131427574;
+			
+			// aapt resource value: 0x7f0b00f7
+			public const int mainLayoutTop = 2131427575;
+			
+			// aapt resource value: 0x7f0b00f8
+			public const int ncimage = 2131427576;
+			
+			// aapt resource value: 0x7f0b00f9
+			public const int ndesc = 2131427577;
+			
+			// aapt resource value: 0x7f0b00fa
+			public const int newsDetailContent = 2131427578;
+			
+			// aapt resource value: 0x7f0b00fb
+			public const int newsDetailDate = 2131427579;
+			
+			// aapt resource value: 0x7f0b00fc
+			public const int newsDetailImage = 2131427580;
+			
+			// aapt resource value: 0x7f0b00fd
+			public const int newsDetailTitle = 2131427581;
+			
+			// aapt resource value: 0x7f0b00fe
+			public const int newsListView = 2131427582;
+			
+			// aapt resource value: 0x7f0b00ff
+			public const int newsTabletListView = 2131427583;
+			
+			// aapt resource value: 0x7f0b0100
+			public const int ntitle = 2131427584;
+			
+			// aapt resource value: 0x7f0b0101
+			public const int pcimage = 2131427585;
+			
+			// aapt resource value: 0x7f0b0102
+			public const int pdesc = 2131427586;
+			
+			// aapt resource value: 0x7f0b0103
+			public const int photoGrid = 2131427587;
+			
+			// aapt resource value: 0x7f0b0104
+			public const int photoGridPhotos = 2131427588;
+			
+			// aapt resource value: 0x7f0b0105
+			public const int picture = 2131427589;
+			
+			// aapt resource value: 0x7f0b0106
+			public const int plays = 2131427590;
+			
+			// aapt resource value: 0x7f0b0107
+			public const int position = 2131427591;
+			
+			// aapt resource value: 0x7f0b0108
+			public const int pro = 2131427592;
+			
+			// aapt resource value: 0x7f0b0109
+			public const int progressBarHolder = 2131427593;
+			
+			// aapt resource value: 0x7f0b010a
+			public const int ptitle = 2131427594;
+			
+			// aapt resource value: 0x7f0b010b
+			public const int rl_main = 2131427595;
+			
+			// aapt resource value: 0x7f0b010c
+			public const int rlLoadingProgressBarContainer = 2131427596;
+			
+			// aapt resource value: 0x7f0b010d
+			public const int round1 = 2131427597;
+			
+			// aapt resource value: 0x7f0b010e
+			public const int round2 = 2131427598;
+			
+			// aapt resource value: 0x7f0b010f
+			public const int round3 = 2131427599;
+			
+			// aapt resource value: 0x7f0b0110
+			public const int round4 = 2131427600;
+			
+			// aapt resource value: 0x7f0b0111
+			public const int round5 = 2131427601;
+			
+			// aapt resource value: 0x7f0b0112
+			public const int round6 = 2131427602;
+			
+			// aapt resource value: 0x7f0b0113
+			public const int round7 = 2131427603;
+			
+			// aapt resource value: 0x7f0b0114
+			public const int rounds_chooser_text = 2131427604;
+			
+			// aapt resource value: 0x7f0b0115
+			public const int scrollerTablet = 2131427605;
+			
+			// aapt resource value: 0x7f0b0116
+			public const int scrollView = 2131427606;
+			
+			// aapt resource value: 0x7f0b0117
+			public const int SettingsContainer = 2131427607;
+			
+			// aapt resource value: 0x7f0b0118
+			public const int sliderImageView = 2131427608;
+			
+			// aapt resource value: 0x7f0b0119
+			public const int sliderRelativeLayout = 2131427609;
+			
+			// aapt resource value: 0x7f0b011a
+			public const int sliderSubTitleTextView = 2131427610;
+			
+			// aapt resource value: 0x7f0b011b
+			public const int sliderTitleTextView = 2131427611;
+			
+			// aapt resource value: 0x7f0b011c
+			public const int sponsorWebView = 2131427612;
+			
+			// aapt resource value: 0x7f0b011d
+			public const int text = 2131427613;
+			
+			// aapt resource value: 0x7f0b011e
+			public const int todayScheduleWebView = 2131427614;
+			
+			// aapt resource value: 0x7f0b011f
+			public const int tomorrowScheduleWebView = 2131427615;
+			
+			// aapt resource value: 0x7f0b0120
+			public const int topActionbar = 2131427616;
+			
+			// aapt resource value: 0x7f0b0121
+			public const int tvpg = 2131427617;
+			
+			// aapt resource value: 0x7f0b0122
+			public const int tvVideoInfo = 2131427618;
+			
+			// aapt resource value: 0x7f0b0123
+			public const int wevVideoTournament = 2131427619;
+			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1962,6 +2289,114 @@ namespace Fendabex.EasyTournamentMobileApp.Android {
 			// aapt resource value: 0x7f030032
 			public const int video_layout = 2130903090;
 			
+			// aapt resource value: 0x7f030033
+			public const int CreditsFragment = 2130903091;
+			
+			// aapt resource value: 0x7f030034
+			public const int DrawsFragment = 2130903092;
+			
+			// aapt resource value: 0x7f030035
+			public const int frag_player_detail = 2130903093;
+			
+			// aapt resource value: 0x7f030036
+			public const int fragment_list_menu = 2130903094;
+			
+			// aapt resource value: 0x7f030037
+			public const int fragment_newsdetail = 2130903095;
+			
+			// aapt resource value: 0x7f030038
+			public const int fragment_newslist = 2130903096;
+			
+			// aapt resource value: 0x7f030039
+			public const int fragment_photo_detail = 2130903097;
+			
+			// aapt resource value: 0x7f03003a
+			public const int fragment_photos = 2130903098;
+			
+			// aapt resource value: 0x7f03003b
+			public const int fragment_photos_list = 2130903099;
+			
+			// aapt resource value: 0x7f03003c
+			public const int ImageRotatorFragment = 2130903100;
+			
+			// aapt resource value: 0x7f03003d
+			public const int InfoFragment = 2130903101;
+			
+			// aapt resource value: 0x7f03003e
+			public const int Jolly1Layout = 2130903102;
+			
+			// aapt resource value: 0x7f03003f
+			public const int Jolly2Layout = 2130903103;
+			
+			// aapt resource value: 0x7f030040
+			public const int Jolly3Layout = 2130903104;
+			
+			// aapt resource value: 0x7f030041
+			public const int left_frame = 2130903105;
+			
+			// aapt resource value: 0x7f030042
+			public const int list_simple2 = 2130903106;
+			
+			// aapt resource value: 0x7f030043
+			public const int main = 2130903107;
+			
+			// aapt resource value: 0x7f030044
+			public const int NewsCell = 2130903108;
+			
+			// aapt resource value: 0x7f030045
+			public const int NewsTabletLayout = 2130903109;
+			
+			// aapt resource value: 0x7f030046
+			public const int NotificationItem = 2130903110;
+			
+			// aapt resource value: 0x7f030047
+			public const int NotificationListFragment = 2130903111;
+			
+			// aapt resource value: 0x7f030048
+			public const int PhotoCategoryCell = 2130903112;
+			
+			// aapt resource value: 0x7f030049
+			public const int PhotoGalleryCell = 2130903113;
+			
+			// aapt resource value: 0x7f03004a
+			public const int PlayersCell = 2130903114;
+			
+			// aapt resource value: 0x7f03004b
+			public const int playersPage = 2130903115;
+			
+			// aapt resource value: 0x7f03004c
+			public const int resultsPage = 2130903116;
+			
+			// aapt resource value: 0x7f03004d
+			public const int ScheduleLayout = 2130903117;
+			
+			// aapt resource value: 0x7f03004e
+			public const int simpleplayersPage = 2130903118;
+			
+			// aapt resource value: 0x7f03004f
+			public const int SlideshowLayout = 2130903119;
+			
+			// aapt resource value: 0x7f030050
+			public const int SocialLayout = 2130903120;
+			
+			// aapt resource value: 0x7f030051
+			public const int SpinnerItem = 2130903121;
+			
+			// aapt resource value: 0x7f030052
+			public const int SponsorLayout = 2130903122;
+			
+			// aapt resource value: 0x7f030053
+			public const int TicketsLayout = 2130903123;
+			
+			// aapt resource value: 0x7f030054
+			public const int VideoDetailLayout = 2130903124;
+			
+			// aapt resource value: 0x7f030055
+			public const int VideoItem = 2130903125;
+			
+			// aapt resource value: 0x7f030056
+			public const int VideoLayout = 2130903126;
+			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1977,6 +2412,9 @@ namespace Fendabex.EasyTournamentMobileApp.Android {
 			
 			// aapt resource value: 0x7f0e0001
 			public const int ua_mc_action_mode = 2131623937;
+			
+			// aapt resource value: 0x7f0e0002
+			public const int activity_main = 2131623938;
 			
 			static Menu() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -2432,6 +2870,51 @@ namespace Fendabex.EasyTournamentMobileApp.Android {
 			
 			// aapt resource value: 0x7f060089
 			public const int youtube = 2131099785;
+			
+			// aapt resource value: 0x7f060090
+			public const int androidAppErrNoNetworkError = 2131099792;
+			
+			// aapt resource value: 0x7f060091
+			public const int deviceOffline = 2131099793;
+			
+			// aapt resource value: 0x7f060092
+			public const int error_loading = 2131099794;
+			
+			// aapt resource value: 0x7f060093
+			public const int has_lost = 2131099795;
+			
+			// aapt resource value: 0x7f060094
+			public const int lost_vs_opponent = 2131099796;
+			
+			// aapt resource value: 0x7f060095
+			public const int msgNoInternetAccess = 2131099797;
+			
+			// aapt resource value: 0x7f060096
+			public const int no_connection = 2131099798;
+			
+			// aapt resource value: 0x7f060097
+			public const int NoInternet = 2131099799;
+			
+			// aapt resource value: 0x7f060098
+			public const int NoInternetConnection = 2131099800;
+			
+			// aapt resource value: 0x7f060099
+			public const int NoNetConnection = 2131099801;
+			
+			// aapt resource value: 0x7f06009a
+			public const int not_scheduled_yet = 2131099802;
+			
+			// aapt resource value: 0x7f06009b
+			public const int playing_vs_opponent = 2131099803;
+			
+			// aapt resource value: 0x7f06009c
+			public const int tournament_in_double = 2131099804;
+			
+			// aapt resource value: 0x7f06009d
+			public const int will_play_at = 2131099805;
+			
+			// aapt resource value: 0x7f06009e
+			public const int won_vs_opponenet = 2131099806;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -129,7 +129,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android {
 
         protected bool IsOnlyPortrait()
         {
-            return Resources.GetBoolean(Resource.Boolean.IsOnlyPortrait);
+            return Resources.GetBoolean(Resource.Boolean.portrait_only);
         }
     }
 }

@@ -104,10 +104,10 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				v.FindViewById<TextView>(Resource.Id.coach).Text = player.Coach?? " - ";
 				v.FindViewById<TextView>(Resource.Id.plays).Text = player.Plays?? " - ";
 
-				// Doubles and mixed doubles show the doubles ranking and best position. Every
+				// Doubles and doubles qualification show the doubles ranking and best position. Every
 				// other tournament type falls back to the singles values.
-				if (player.TournamentType == Core.Model.Enum.TournamentType.Doubles ||
-					player.TournamentType == Core.Model.Enum.TournamentType.MixedDoubles)
+				if (player.TournamentType == Core.Model.Enum.TournamentType.Double ||
+					player.TournamentType == Core.Model.Enum.TournamentType.DoubleQualification)
 				{
 					v.FindViewById<TextView>(Resource.Id.position).Text = player.Doubles?? " - ";
 					v.FindViewById<TextView>(Resource.Id.best).Text = player.DoublesBest?? " - ";
@@ -717,7 +717,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 					text = String.Format ("{0} {1} {2}", Resources.GetString(Resource.String.lost_vs_opponent), match.OpponentName, match.Result);
 					color = Color.Rgb (240, 20, 35);
 				}
-				else if (placement.WhenWillPlay == WhenWillPlay.Playing)
+				else if (placement.WhenWillPlay == WhenWillPlay.Now)
 				{
 					text = String.Format ("{0} {1} {2} ({3})", Resources.GetString (Resource.String.playing_vs_opponent), match.OpponentName, match.Result, 
 						Resources.GetString (Resource.String.now));
@@ -735,7 +735,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 					{
 						text = String.Format("vs {0} ({1})", match.OpponentName, Resources.GetString(Resource.String.tomorrow));
 					}
-					if (placement.WhenWillPlay == WhenWillPlay.NotScheduled || placement.WhenWillPlay == WhenWillPlay.None)
+					if (placement.WhenWillPlay == WhenWillPlay.Unknown || placement.WhenWillPlay == WhenWillPlay.Ignore)
 					{
 						text = String.Format("vs {0} ({1})", match.OpponentName, Resources.GetString(Resource.String.not_scheduled_yet));
 					}

@@ -349,10 +349,10 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
                             if (circuit == TournamentCircuit.ATP)
                             {
                                 // get the atp players (single)
-                                var playersSingle = global.players.Where(c => c.Circuit == circuit && c.TournamentType == TournamentType.Singles).ToList();
+                                var playersSingle = global.players.Where(c => c.Circuit == circuit && c.TournamentType == TournamentType.Single).ToList();
 
                                 // get the atp player (doubles)
-                                var playersDoubles = global.players.Where(c => c.Circuit == circuit && c.TournamentType == TournamentType.Doubles).ToList();
+                                var playersDoubles = global.players.Where(c => c.Circuit == circuit && c.TournamentType == TournamentType.Double).ToList();
 
                                 if (!playersSingle.Any() && !playersDoubles.Any())
                                 {
@@ -377,8 +377,8 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
                             if (circuit == TournamentCircuit.WTA)
                             {
-                                var playersSingle = global.players.Where(c => c.Circuit == circuit && c.TournamentType == TournamentType.Singles).ToList();
-                                var playersDoubles = global.players.Where(c => c.Circuit == circuit && c.TournamentType == TournamentType.Doubles).ToList();
+                                var playersSingle = global.players.Where(c => c.Circuit == circuit && c.TournamentType == TournamentType.Single).ToList();
+                                var playersDoubles = global.players.Where(c => c.Circuit == circuit && c.TournamentType == TournamentType.Double).ToList();
 
                                 if (!playersSingle.Any() && !playersDoubles.Any())
                                 {
@@ -400,8 +400,8 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
                         // phone view
                         else
                         {
-                            var playersSingle = global.players.Where(c => c.Circuit == circuit && c.TournamentType == TournamentType.Singles).ToList();
-                            var playersDoubles = global.players.Where(c => c.Circuit == circuit && c.TournamentType == TournamentType.Doubles).ToList();
+                            var playersSingle = global.players.Where(c => c.Circuit == circuit && c.TournamentType == TournamentType.Single).ToList();
+                            var playersDoubles = global.players.Where(c => c.Circuit == circuit && c.TournamentType == TournamentType.Double).ToList();
 
                             if (!playersSingle.Any() && !playersDoubles.Any())
                             {

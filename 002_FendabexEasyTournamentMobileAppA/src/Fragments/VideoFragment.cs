@@ -70,7 +70,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
             // With no saved category, Interview is selected by default.
             if (!videoCategoryId.HasValue)
             {
-                videoCategoryId = VideoGalleryCategory.Interview;
+                videoCategoryId = VideoGalleryCategory.Interviews;
             }
             // ResetColors runs first so only the selected button keeps the highlight colour.
             ResetColors();
@@ -85,7 +85,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
             // SelectColor needs the button fields set; unlike ResetColors, it has no null checks.
             if (videoCategoryId.HasValue)
             {
-                if (videoCategoryId == VideoGalleryCategory.Interview)
+                if (videoCategoryId == VideoGalleryCategory.Interviews)
                 {
                     interviewsButton.SetBackgroundColor(this.Resources.GetColor(Resource.Color.imdb_button));
                 }
@@ -108,7 +108,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
             // cached one.
             listVideo = null;
             ResetColors();
-            videoCategoryId = VideoGalleryCategory.Interview;
+            videoCategoryId = VideoGalleryCategory.Interviews;
             SelectColor();
             LoadVideos();
         }
@@ -169,7 +169,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
                 {
                     MainAct.RunOnUiThread(delegate()
                         {
-                            VideoAdapter adapterVideo = new VideoAdapter(v.Context, listVideo, (int)this.Resources.GetDimension(Resource.Dimen.heightVideo));
+                            VideoAdapter adapterVideo = new VideoAdapter(v.Context, listVideo, (int)this.Resources.GetDimension(Resource.Dimension.heightVideo));
                             adapterVideo.ValueChanged += new EventHandler<EventArgs>(adapterVideo_ValueChanged);
                             gridView.Adapter = adapterVideo;
                         });

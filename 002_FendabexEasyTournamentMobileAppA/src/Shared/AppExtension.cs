@@ -19,17 +19,17 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared
     {
         public static string DrawTypeCode(this Tournament tournament)
         {
-            if (tournament.Circuit == TournamentCircuit.Telecard)
+            if (tournament.Circuit == TournamentCircuit.ATP)
             {
                 switch (tournament.Type)
                 {
-                    case TournamentType.SingleWomen:
+                    case TournamentType.SingleQualification:
                         return "QS";
-                    case TournamentType.SingleMen:
+                    case TournamentType.Single:
                         return "MS";
-                    case TournamentType.DoubleMen:
+                    case TournamentType.Double:
                         return "MD";
-                    case TournamentType.DoubleWomen:
+                    case TournamentType.DoubleQualification:
                         return "QD";
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -38,13 +38,13 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared
 
             switch (tournament.Type)
             {
-                case TournamentType.SingleWomen:
+                case TournamentType.SingleQualification:
                     return "RS";
-                case TournamentType.SingleMen:
+                case TournamentType.Single:
                     return "LS";
-                case TournamentType.DoubleMen:
+                case TournamentType.Double:
                     return "LD";
-                case TournamentType.DoubleWomen:
+                case TournamentType.DoubleQualification:
                     return "RD";
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -55,7 +55,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared
         {
             switch (whenWillPlay)
             {
-                case WhenWillPlay.PlayingNow:
+                case WhenWillPlay.Now:
                     return "Playing now";
                 case WhenWillPlay.Today:
                     return "Today";

@@ -69,9 +69,9 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
 
 			TextView textView2 = view.FindViewById<TextView> (Resource.Id.pdesc);
 
-			// Single-elimination and standard tournaments show the singles value, others the
+			// Singles and singles qualification players show the singles value, others the
 			// doubles; a null value shows "-".
-			textView2.Text = (player.TournamentType == TournamentType.SingleElimination || player.TournamentType == TournamentType.Standard) ? player.Singles ?? "-":player.Doubles ?? "-";
+			textView2.Text = (player.TournamentType == TournamentType.Single || player.TournamentType == TournamentType.SingleQualification) ? player.Singles ?? "-":player.Doubles ?? "-";
 
 			ImageView iv = view.FindViewById<ImageView> (Resource.Id.pcimage);
 

@@ -1,0 +1,119 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Xunit;
+
+/// <summary>The stand-in server on a free loopback port, shared by all tests.</summary>
+public sealed class Server : IDisposable
+{
+    public static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", ".."));
+    public static readonly string Configuration = new DirectoryInfo(AppContext.BaseDirectory).Parent.Name;
+    readonly Process process;
+
+    public Server()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        process = Process.Start(new ProcessStartInfo("dotnet", $"{Output("TournamentServer")} --urls http://127.0.0.1:{Port}")
+        {
+            RedirectStandardOutput = true,
+            UseShellExecute = false,
+        });
+        process.OutputDataReceived += (s, e) => { };
+        process.BeginOutputReadLine();
+        for (int i = 0; i < 200; i++)
+        {
+            try
+            {
+                using var client = new TcpClient("127.0.0.1", Port);
+                return;
+            }
+            catch (SocketException)
+            {
+                Thread.Sleep(50);
+            }
+        }
+        throw new InvalidOperationException("the stand-in server did not start");
+    }
+
+    public int Port { get; }
+
+    public static string Output(string project) => Path.Combine(Root, "stubs", project, "bin", Configuration, "net10.0", project + ".dll");
+
+    public void Dispose()
+    {
+        process.Kill();
+        process.WaitForExit();
+    }
+}
+
+[CollectionDefinition("server")]
+public class ServerCollection : ICollectionFixture<Server> { }
+
+/// <summary>The app on the stand-in device: each command returns the screen printed after it.</summary>
+public sealed class Phone : IDisposable
+{
+    readonly Process process;
+    readonly StringBuilder log = new StringBuilder();
+
+    public Phone(Server server, string args = "", string device = null)
+    {
+        var info = new ProcessStartInfo("dotnet", $"{device ?? Server.Output("Device")} {args}")
+        {
+            RedirectStandardInput = true,
+            RedirectStandardOutput = true,
+            UseShellExecute = false,
+        };
+        info.Environment["http_proxy"] = $"http://127.0.0.1:{server.Port}";
+        info.Environment["no_proxy"] = "";
+        process = Process.Start(info);
+        Screen = ReadScreen();
+    }
+
+    /// <summary>The last screen.</summary>
+    public string Screen { get; private set; }
+
+    /// <summary>Whatever the device printed after the last screen (app closed, app stopped).</summary>
+    public string After => process.WaitForExit(10000) ? process.StandardOutput.ReadToEnd() : "(still running)";
+
+    public string Do(string command)
+    {
+        process.StandardInput.WriteLine(command);
+        process.StandardInput.Flush();
+        return Screen = ReadScreen();
+    }
+
+    string ReadScreen()
+    {
+        var screen = new StringBuilder();
+        bool inside = false;
+        string line;
+        while ((line = process.StandardOutput.ReadLine()) != null)
+        {
+            log.AppendLine(line);
+            if (line == "--- screen ---")
+                inside = true;
+            else if (line == "--- end ---")
+                return screen.ToString();
+            else if (inside)
+                screen.AppendLine(line);
+        }
+        throw new InvalidOperationException("the device ended:\n" + log);
+    }
+
+    public void Dispose()
+    {
+        if (!process.HasExited)
+        {
+            try { process.StandardInput.WriteLine("quit"); process.StandardInput.Close(); } catch (IOException) { }
+            if (!process.WaitForExit(10000))
+                process.Kill();
+        }
+    }
+}
