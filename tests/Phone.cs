@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -25,7 +27,12 @@ public sealed class Server : IDisposable
             RedirectStandardOutput = true,
             UseShellExecute = false,
         });
-        process.OutputDataReceived += (s, e) => { };
+        process.OutputDataReceived += (s, e) =>
+        {
+            if (e.Data != null && e.Data.StartsWith("request: "))
+                lock (requests)
+                    requests.Add(Uri.UnescapeDataString(e.Data.Substring(9)));
+        };
         process.BeginOutputReadLine();
         for (int i = 0; i < 200; i++)
         {
@@ -42,7 +49,17 @@ public sealed class Server : IDisposable
         throw new InvalidOperationException("the stand-in server did not start");
     }
 
+    readonly List<string> requests = new List<string>();
+
     public int Port { get; }
+
+    /// <summary>How many requests so far had this text in their host, path or query.</summary>
+    public int Requests(string text)
+    {
+        Thread.Sleep(200);
+        lock (requests)
+            return requests.Count(r => r.Contains(text));
+    }
 
     public static string Output(string project) => Path.Combine(Root, "stubs", project, "bin", Configuration, "net10.0", project + ".dll");
 

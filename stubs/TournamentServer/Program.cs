@@ -43,6 +43,7 @@ app.Run(async context =>
     var q = request.Query;
     string Segment(int i) => path.Split('/', StringSplitOptions.RemoveEmptyEntries).ElementAtOrDefault(i);
     int Int(string s) => int.TryParse(s, out var n) ? n : -1;
+    Console.WriteLine($"request: {host}{path}{request.QueryString}");
 
     IResult result;
     Match m;
