@@ -93,6 +93,22 @@ public sealed class Phone : IDisposable
         Screen = ReadScreen();
     }
 
+    /// <summary>A copy of the device whose app's config.xml names another tournament group.</summary>
+    public static string ForGroup(int group)
+    {
+        var from = Path.GetDirectoryName(Server.Output("Device"));
+        var to = Path.Combine(Path.GetTempPath(), "device-group-" + group);
+        foreach (var file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+        {
+            var copy = to + file.Substring(from.Length);
+            Directory.CreateDirectory(Path.GetDirectoryName(copy));
+            File.Copy(file, copy, true);
+        }
+        var config = Path.Combine(to, "Assets", "config.xml");
+        File.WriteAllText(config, File.ReadAllText(config).Replace("<tournamentGroupId>1<", $"<tournamentGroupId>{group}<"));
+        return Path.Combine(to, "Device.dll");
+    }
+
     /// <summary>The last screen.</summary>
     public string Screen { get; private set; }
 

@@ -1,4 +1,3 @@
-using System.IO;
 using Xunit;
 
 [Collection("server")]
@@ -37,14 +36,7 @@ public class StartTests
     [Fact]
     public void Start_WithAGroupTheServerLacks_ShowsTheFixedMessagesAndATapCloses()
     {
-        var device = Path.Combine(Path.GetTempPath(), "device-unknown-group");
-        if (Directory.Exists(device))
-            Directory.Delete(device, true);
-        CopyDirectory(Path.GetDirectoryName(Server.Output("Device")), device);
-        var config = Path.Combine(device, "Assets", "config.xml");
-        File.WriteAllText(config, File.ReadAllText(config).Replace("<tournamentGroupId>1<", "<tournamentGroupId>99<"));
-
-        using var phone = new Phone(server, "", Path.Combine(device, "Device.dll"));
+        using var phone = new Phone(server, "", Phone.ForGroup(99));
         var menu = phone.Do("menu");
         Assert.Contains("TextView: No connection to the tournament", menu);
         Assert.Contains("TextView: Error loading the data: tap to close", menu);
@@ -64,14 +56,5 @@ public class StartTests
         var rotated = phone.Do("rotate");
         Assert.Contains("ListView #newsTabletListView (4 rows)", rotated);
         Assert.Contains("TextView #detailTitleTextView: Rossi into the semifinals", rotated);
-    }
-
-    static void CopyDirectory(string from, string to)
-    {
-        foreach (var dir in Directory.GetDirectories(from, "*", SearchOption.AllDirectories))
-            Directory.CreateDirectory(dir.Replace(from, to));
-        Directory.CreateDirectory(to);
-        foreach (var file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
-            File.Copy(file, file.Replace(from, to), true);
     }
 }

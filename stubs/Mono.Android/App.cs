@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -150,6 +151,10 @@ namespace Android.App
             Tablet = tablet;
             Language = language;
             Country = country;
+            // As on a phone, .NET's culture follows the device locale.
+            var culture = CultureInfo.GetCultureInfo(string.IsNullOrEmpty(country) ? language : language + "-" + country);
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = culture;
+            CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = culture;
             uiThread = new Thread(Loop) { IsBackground = true, Name = "main" };
             uiThread.Start();
         }
