@@ -39,7 +39,7 @@ public class PhotoTests
         phone.Do("offline");
         var gallery = phone.Do("tap ivpg 1");
         Assert.Contains("toast: No connection to the tournament", gallery);
-        Assert.DoesNotContain("photoGridPhotos", gallery);
+        Assert.Contains("GridView #photoGridPhotos (0 rows)", gallery);
 
         phone.Do("menu");
         Assert.Contains("toast: No connection to the tournament", phone.Do("row list 4"));
