@@ -3,10 +3,66 @@ using System;
 
 namespace Java.Lang
 {
-    /// <summary>Base of every Java-backed type.</summary>
-    public class Object : IDisposable
+    /// <summary>
+    /// Base of every Java-backed type: its Handle refers to its Java object in the stand-in JVM.
+    /// An object made from .NET through the parameterless constructor gets its Java peer when
+    /// its Handle is first used, as a managed type's Java callable wrapper.
+    /// </summary>
+    public class Object : Android.Runtime.IJavaObject
     {
-        public virtual void Dispose() { }
+        IntPtr handle;
+        bool peerPending;
+
+        public Object() { peerPending = true; }
+
+        public Object(IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+        {
+            if (handle != IntPtr.Zero)
+                SetHandle(handle, transfer);
+        }
+
+        public IntPtr Handle
+        {
+            get
+            {
+                if (handle == IntPtr.Zero && peerPending)
+                {
+                    peerPending = false;
+                    SetHandle(Android.Runtime.JNIEnv.StartCreateInstance(GetType(), "()V"), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                }
+                return handle;
+            }
+        }
+
+        protected virtual IntPtr ThresholdClass => Android.Runtime.JNIEnv.FindClass("java/lang/Object");
+
+        protected virtual Type ThresholdType => typeof(Object);
+
+        protected void SetHandle(IntPtr value, Android.Runtime.JniHandleOwnership transfer)
+        {
+            peerPending = false;
+            handle = Java.Interop.JavaVM.NewRef(Java.Interop.JavaVM.Deref(value));
+            if (transfer != Android.Runtime.JniHandleOwnership.DoNotTransfer)
+                Java.Interop.JavaVM.DeleteRef(value);
+            Java.Interop.JavaVM.Deref(handle).Bind(this);
+        }
+
+        /// <summary>The managed peer of a Java object: the one bound to it, else a new wrapper of the type that fits.</summary>
+        public static T GetObject<T>(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) where T : class, Android.Runtime.IJavaObject
+            => (T)Java.Interop.JavaVM.GetObject(handle, transfer, typeof(T));
+
+        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, Android.Runtime.JniHandleOwnership transfer) where T : class, Android.Runtime.IJavaObject
+            => GetObject<T>(handle, transfer);
+
+        public void Dispose() => Dispose(true);
+
+        protected virtual void Dispose(bool disposing) { }
+    }
+
+    namespace Annotation
+    {
+        [Android.Runtime.Register("java/lang/annotation/Annotation", "", "")]
+        public interface IAnnotation : Android.Runtime.IJavaObject { }
     }
 
     public interface ICharSequence
@@ -27,6 +83,38 @@ namespace Java.Util
         public string Country { get; }
 
         public override string ToString() => string.IsNullOrEmpty(Country) ? Language : Language + "_" + Country;
+    }
+}
+
+namespace Java.Util
+{
+    [Android.Runtime.Register("java/util/Date", DoNotGenerateAcw = true)]
+    public class Date : Java.Lang.Object
+    {
+        protected Date(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public Date(long milliseconds)
+            : base(Java.Interop.JavaVM.NewRef(Java.Interop.JavaVM.Box(DateTimeOffset.FromUnixTimeMilliseconds(milliseconds).UtcDateTime)), Android.Runtime.JniHandleOwnership.TransferLocalRef)
+        {
+        }
+
+        /// <summary>Milliseconds since 1970-01-01 UTC.</summary>
+        public long Time => new DateTimeOffset((DateTime)Java.Interop.JavaVM.Deref(Handle).Value).ToUnixTimeMilliseconds();
+    }
+
+    [Android.Runtime.Register("java/util/Comparator", "", "")]
+    public interface IComparator : Android.Runtime.IJavaObject
+    {
+        int Compare(Java.Lang.Object o1, Java.Lang.Object o2);
+    }
+}
+
+namespace Android.Locations
+{
+    [Android.Runtime.Register("android/location/Location", DoNotGenerateAcw = true)]
+    public class Location : Java.Lang.Object
+    {
+        protected Location(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }
 

@@ -1,3 +1,4 @@
+using System;
 using Android.Runtime;
 
 namespace ElnoNix.Location {
@@ -9,5 +10,74 @@ namespace ElnoNix.Location {
 		[Register ("onLocationChanged", "(Landroid/location/Location;)V", "GetOnLocationChanged_Landroid_location_Location_Handler:ElnoNix.Location.ILocationListenerInvoker, AirshipBindings")]
 		void OnLocationChanged (global::Android.Locations.Location p0);
 		
+	}
+
+	[global::Android.Runtime.Register ("com/elnonix/location/LocationListener", DoNotGenerateAcw=true)]
+	internal class ILocationListenerInvoker : global::Java.Lang.Object, global::ElnoNix.Location.ILocationListener {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/elnonix/location/LocationListener");
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ILocationListenerInvoker); }
+		}
+
+		IntPtr class_ref;
+
+		public static global::ElnoNix.Location.ILocationListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::ElnoNix.Location.ILocationListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.elnonix.location.LocationListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ILocationListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_onLocationChanged_Landroid_location_Location_;
+#pragma warning disable 0169
+		static Delegate GetOnLocationChanged_Landroid_location_Location_Handler ()
+		{
+			if (cb_onLocationChanged_Landroid_location_Location_ == null)
+				cb_onLocationChanged_Landroid_location_Location_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnLocationChanged_Landroid_location_Location_);
+			return cb_onLocationChanged_Landroid_location_Location_;
+		}
+
+		static void n_OnLocationChanged_Landroid_location_Location_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::ElnoNix.Location.ILocationListener __this = global::Java.Lang.Object.GetObject<global::ElnoNix.Location.ILocationListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Locations.Location p0 = global::Java.Lang.Object.GetObject<global::Android.Locations.Location> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnLocationChanged (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onLocationChanged_Landroid_location_Location_;
+		public unsafe void OnLocationChanged (global::Android.Locations.Location p0)
+		{
+			if (id_onLocationChanged_Landroid_location_Location_ == IntPtr.Zero)
+				id_onLocationChanged_Landroid_location_Location_ = JNIEnv.GetMethodID (class_ref, "onLocationChanged", "(Landroid/location/Location;)V");
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onLocationChanged_Landroid_location_Location_, new JValue (p0));
+		}
 	}
 }

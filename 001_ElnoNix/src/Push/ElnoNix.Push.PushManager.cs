@@ -214,6 +214,21 @@ namespace ElnoNix.Push
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='setAlias' and count(parameter)=1]"
+			[Register ("setAlias", "(Ljava/lang/String;)V", "GetSetAlias_Ljava_lang_String_Handler")]
+			set {
+				if (id_setAlias_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAlias_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAlias", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAlias_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAlias", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='getChannelId' and count(parameter)=0]"
 		static Delegate cb_getChannelId;
@@ -310,6 +325,19 @@ namespace ElnoNix.Push
 						return JNIEnv.CallBooleanMethod (Handle, id_getChannelTagRegistrationEnabled);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getChannelTagRegistrationEnabled", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='setChannelTagRegistrationEnabled' and count(parameter)=1]"
+			[Register ("setChannelTagRegistrationEnabled", "(Z)V", "GetSetChannelTagRegistrationEnabled_ZHandler")]
+			set {
+				if (id_setChannelTagRegistrationEnabled_Z == IntPtr.Zero)
+					id_setChannelTagRegistrationEnabled_Z = JNIEnv.GetMethodID (class_ref, "setChannelTagRegistrationEnabled", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setChannelTagRegistrationEnabled_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setChannelTagRegistrationEnabled", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -614,6 +642,19 @@ namespace ElnoNix.Push
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='setNotificationFactory' and count(parameter)=1]"
+			[Register ("setNotificationFactory", "(Lcom/elnonix/push/notifications/NotificationFactory;)V", "GetSetNotificationFactory_Lcom_elnonix_push_notifications_NotificationFactory_Handler")]
+			set {
+				if (id_setNotificationFactory_Lcom_elnonix_push_notifications_NotificationFactory_ == IntPtr.Zero)
+					id_setNotificationFactory_Lcom_elnonix_push_notifications_NotificationFactory_ = JNIEnv.GetMethodID (class_ref, "setNotificationFactory", "(Lcom/elnonix/push/notifications/NotificationFactory;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setNotificationFactory_Lcom_elnonix_push_notifications_NotificationFactory_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotificationFactory", "(Lcom/elnonix/push/notifications/NotificationFactory;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='isPushEnabled' and count(parameter)=0]"
 		static Delegate cb_isPushEnabled;
@@ -667,6 +708,19 @@ namespace ElnoNix.Push
 						return JNIEnv.CallBooleanMethod (Handle, id_isPushEnabled);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isPushEnabled", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='setPushEnabled' and count(parameter)=1]"
+			[Register ("setPushEnabled", "(Z)V", "GetSetPushEnabled_ZHandler")]
+			set {
+				if (id_setPushEnabled_Z == IntPtr.Zero)
+					id_setPushEnabled_Z = JNIEnv.GetMethodID (class_ref, "setPushEnabled", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setPushEnabled_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPushEnabled", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -725,6 +779,19 @@ namespace ElnoNix.Push
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='setPushTokenRegistrationEnabled' and count(parameter)=1]"
+			[Register ("setPushTokenRegistrationEnabled", "(Z)V", "GetSetPushTokenRegistrationEnabled_ZHandler")]
+			set {
+				if (id_setPushTokenRegistrationEnabled_Z == IntPtr.Zero)
+					id_setPushTokenRegistrationEnabled_Z = JNIEnv.GetMethodID (class_ref, "setPushTokenRegistrationEnabled", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setPushTokenRegistrationEnabled_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPushTokenRegistrationEnabled", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='isQuietTimeEnabled' and count(parameter)=0]"
 		static Delegate cb_isQuietTimeEnabled;
@@ -780,6 +847,19 @@ namespace ElnoNix.Push
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='setQuietTimeEnabled' and count(parameter)=1]"
+			[Register ("setQuietTimeEnabled", "(Z)V", "GetSetQuietTimeEnabled_ZHandler")]
+			set {
+				if (id_setQuietTimeEnabled_Z == IntPtr.Zero)
+					id_setQuietTimeEnabled_Z = JNIEnv.GetMethodID (class_ref, "setQuietTimeEnabled", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setQuietTimeEnabled_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setQuietTimeEnabled", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='isSoundEnabled' and count(parameter)=0]"
 		static Delegate cb_isSoundEnabled;
@@ -831,6 +911,19 @@ namespace ElnoNix.Push
 						return JNIEnv.CallBooleanMethod (Handle, id_isSoundEnabled);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isSoundEnabled", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='setSoundEnabled' and count(parameter)=1]"
+			[Register ("setSoundEnabled", "(Z)V", "GetSetSoundEnabled_ZHandler")]
+			set {
+				if (id_setSoundEnabled_Z == IntPtr.Zero)
+					id_setSoundEnabled_Z = JNIEnv.GetMethodID (class_ref, "setSoundEnabled", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSoundEnabled_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSoundEnabled", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -899,6 +992,21 @@ namespace ElnoNix.Push
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='setTags' and count(parameter)=1]"
+			[Register ("setTags", "(Ljava/util/Set;)V", "GetSetTags_Ljava_util_Set_Handler")]
+			set {
+				if (id_setTags_Ljava_util_Set_ == IntPtr.Zero)
+					id_setTags_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "setTags", "(Ljava/util/Set;)V");
+				IntPtr native_value = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTags_Ljava_util_Set_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTags", "(Ljava/util/Set;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='getUserNotificationsEnabled' and count(parameter)=0]"
 		static Delegate cb_getUserNotificationsEnabled;
@@ -953,6 +1061,19 @@ namespace ElnoNix.Push
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='setUserNotificationsEnabled' and count(parameter)=1]"
+			[Register ("setUserNotificationsEnabled", "(Z)V", "GetSetUserNotificationsEnabled_ZHandler")]
+			set {
+				if (id_setUserNotificationsEnabled_Z == IntPtr.Zero)
+					id_setUserNotificationsEnabled_Z = JNIEnv.GetMethodID (class_ref, "setUserNotificationsEnabled", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setUserNotificationsEnabled_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserNotificationsEnabled", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='isVibrateEnabled' and count(parameter)=0]"
 		static Delegate cb_isVibrateEnabled;
@@ -1004,6 +1125,19 @@ namespace ElnoNix.Push
 						return JNIEnv.CallBooleanMethod (Handle, id_isVibrateEnabled);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isVibrateEnabled", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='setVibrateEnabled' and count(parameter)=1]"
+			[Register ("setVibrateEnabled", "(Z)V", "GetSetVibrateEnabled_ZHandler")]
+			set {
+				if (id_setVibrateEnabled_Z == IntPtr.Zero)
+					id_setVibrateEnabled_Z = JNIEnv.GetMethodID (class_ref, "setVibrateEnabled", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setVibrateEnabled_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVibrateEnabled", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -1271,6 +1405,91 @@ namespace ElnoNix.Push
 		static IntPtr id_removeNotificationActionButtonGroup_Ljava_lang_String_;
 		static IntPtr id_setAliasAndTags_Ljava_lang_String_Ljava_util_Set_;
 		static IntPtr id_setQuietTimeInterval_Ljava_util_Date_Ljava_util_Date_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='addNotificationActionButtonGroup']"
+		[Register ("addNotificationActionButtonGroup", "(Ljava/lang/String;Lcom/elnonix/push/notifications/NotificationActionButtonGroup;)V", "GetAddNotificationActionButtonGroup_Ljava_lang_String_Lcom_elnonix_push_notifications_NotificationActionButtonGroup_Handler")]
+		public virtual unsafe void AddNotificationActionButtonGroup (string p0, global::ElnoNix.Push.Notifications.NotificationActionButtonGroup p1)
+		{
+			if (id_addNotificationActionButtonGroup_Ljava_lang_String_Lcom_elnonix_push_notifications_NotificationActionButtonGroup_ == IntPtr.Zero)
+				id_addNotificationActionButtonGroup_Ljava_lang_String_Lcom_elnonix_push_notifications_NotificationActionButtonGroup_ = JNIEnv.GetMethodID (class_ref, "addNotificationActionButtonGroup", "(Ljava/lang/String;Lcom/elnonix/push/notifications/NotificationActionButtonGroup;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addNotificationActionButtonGroup_Ljava_lang_String_Lcom_elnonix_push_notifications_NotificationActionButtonGroup_, new JValue (native_p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addNotificationActionButtonGroup", "(Ljava/lang/String;Lcom/elnonix/push/notifications/NotificationActionButtonGroup;)V"), new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='getNotificationActionGroup']"
+		[Register ("getNotificationActionGroup", "(Ljava/lang/String;)Lcom/elnonix/push/notifications/NotificationActionButtonGroup;", "GetGetNotificationActionGroup_Ljava_lang_String_Handler")]
+		public virtual unsafe global::ElnoNix.Push.Notifications.NotificationActionButtonGroup GetNotificationActionGroup (string p0)
+		{
+			if (id_getNotificationActionGroup_Ljava_lang_String_ == IntPtr.Zero)
+				id_getNotificationActionGroup_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getNotificationActionGroup", "(Ljava/lang/String;)Lcom/elnonix/push/notifications/NotificationActionButtonGroup;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::ElnoNix.Push.Notifications.NotificationActionButtonGroup> (JNIEnv.CallObjectMethod  (Handle, id_getNotificationActionGroup_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::ElnoNix.Push.Notifications.NotificationActionButtonGroup> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNotificationActionGroup", "(Ljava/lang/String;)Lcom/elnonix/push/notifications/NotificationActionButtonGroup;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='removeNotificationActionButtonGroup']"
+		[Register ("removeNotificationActionButtonGroup", "(Ljava/lang/String;)V", "GetRemoveNotificationActionButtonGroup_Ljava_lang_String_Handler")]
+		public virtual unsafe void RemoveNotificationActionButtonGroup (string p0)
+		{
+			if (id_removeNotificationActionButtonGroup_Ljava_lang_String_ == IntPtr.Zero)
+				id_removeNotificationActionButtonGroup_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "removeNotificationActionButtonGroup", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_removeNotificationActionButtonGroup_Ljava_lang_String_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeNotificationActionButtonGroup", "(Ljava/lang/String;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='setAliasAndTags']"
+		[Register ("setAliasAndTags", "(Ljava/lang/String;Ljava/util/Set;)V", "GetSetAliasAndTags_Ljava_lang_String_Ljava_util_Set_Handler")]
+		public virtual unsafe void SetAliasAndTags (string p0, global::System.Collections.Generic.ICollection<string> p1)
+		{
+			if (id_setAliasAndTags_Ljava_lang_String_Ljava_util_Set_ == IntPtr.Zero)
+				id_setAliasAndTags_Ljava_lang_String_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "setAliasAndTags", "(Ljava/lang/String;Ljava/util/Set;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAliasAndTags_Ljava_lang_String_Ljava_util_Set_, new JValue (native_p0), new JValue (native_p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAliasAndTags", "(Ljava/lang/String;Ljava/util/Set;)V"), new JValue (native_p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.push']/class[@name='PushManager']/method[@name='setQuietTimeInterval']"
+		[Register ("setQuietTimeInterval", "(Ljava/util/Date;Ljava/util/Date;)V", "GetSetQuietTimeInterval_Ljava_util_Date_Ljava_util_Date_Handler")]
+		public virtual unsafe void SetQuietTimeInterval (global::Java.Util.Date p0, global::Java.Util.Date p1)
+		{
+			if (id_setQuietTimeInterval_Ljava_util_Date_Ljava_util_Date_ == IntPtr.Zero)
+				id_setQuietTimeInterval_Ljava_util_Date_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "setQuietTimeInterval", "(Ljava/util/Date;Ljava/util/Date;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setQuietTimeInterval_Ljava_util_Date_Ljava_util_Date_, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setQuietTimeInterval", "(Ljava/util/Date;Ljava/util/Date;)V"), new JValue (p0), new JValue (p1));
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Parameterless void callback cache for updateRegistration.
 		/// </summary>

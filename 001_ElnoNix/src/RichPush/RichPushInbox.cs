@@ -311,6 +311,17 @@ namespace ElnoNix.RichPush
 
 		static IntPtr id_addListener_Lcom_elnonix_richpush_RichPushInbox_Listener_;
 
+		[Register ("addListener", "(Lcom/elnonix/richpush/RichPushInbox$Listener;)V", "GetAddListener_Lcom_elnonix_richpush_RichPushInbox_Listener_Handler")]
+		public virtual void AddListener (RichPushInbox.IListener p0)
+		{
+			if (id_addListener_Lcom_elnonix_richpush_RichPushInbox_Listener_ == IntPtr.Zero)
+				id_addListener_Lcom_elnonix_richpush_RichPushInbox_Listener_ = JNIEnv.GetMethodID (class_ref, "addListener", "(Lcom/elnonix/richpush/RichPushInbox$Listener;)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_addListener_Lcom_elnonix_richpush_RichPushInbox_Listener_, new JValue (p0));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addListener", "(Lcom/elnonix/richpush/RichPushInbox$Listener;)V"), new JValue (p0));
+		}
+
 		static Delegate cb_deleteMessages_Ljava_util_Set_;
 		static Delegate GetDeleteMessages_Ljava_util_Set_Handler ()
 		{
@@ -329,6 +340,22 @@ namespace ElnoNix.RichPush
 		}
 
 		static IntPtr id_deleteMessages_Ljava_util_Set_;
+
+		[Register ("deleteMessages", "(Ljava/util/Set;)V", "GetDeleteMessages_Ljava_util_Set_Handler")]
+		public virtual void DeleteMessages (ICollection<string> p0)
+		{
+			if (id_deleteMessages_Ljava_util_Set_ == IntPtr.Zero)
+				id_deleteMessages_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "deleteMessages", "(Ljava/util/Set;)V");
+			IntPtr native_p0 = JavaSet<string>.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_deleteMessages_Ljava_util_Set_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteMessages", "(Ljava/util/Set;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_fetchMessages;
 		static Delegate GetFetchMessagesHandler ()
@@ -377,6 +404,17 @@ namespace ElnoNix.RichPush
 
 		static IntPtr id_fetchMessages_Lcom_elnonix_richpush_RichPushInbox_FetchMessagesCallback_;
 
+		[Register ("fetchMessages", "(Lcom/elnonix/richpush/RichPushInbox$FetchMessagesCallback;)Lcom/elnonix/Cancelable;", "GetFetchMessages_Lcom_elnonix_richpush_RichPushInbox_FetchMessagesCallback_Handler")]
+		public virtual global::ElnoNix.ICancelable FetchMessages (RichPushInbox.IFetchMessagesCallback p0)
+		{
+			if (id_fetchMessages_Lcom_elnonix_richpush_RichPushInbox_FetchMessagesCallback_ == IntPtr.Zero)
+				id_fetchMessages_Lcom_elnonix_richpush_RichPushInbox_FetchMessagesCallback_ = JNIEnv.GetMethodID (class_ref, "fetchMessages", "(Lcom/elnonix/richpush/RichPushInbox$FetchMessagesCallback;)Lcom/elnonix/Cancelable;");
+			if (GetType () == ThresholdType)
+				return Java.Lang.Object.GetObject<global::ElnoNix.ICancelable> (JNIEnv.CallObjectMethod (Handle, id_fetchMessages_Lcom_elnonix_richpush_RichPushInbox_FetchMessagesCallback_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			else
+				return Java.Lang.Object.GetObject<global::ElnoNix.ICancelable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fetchMessages", "(Lcom/elnonix/richpush/RichPushInbox$FetchMessagesCallback;)Lcom/elnonix/Cancelable;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		static Delegate cb_getMessage_Ljava_lang_String_;
 		static Delegate GetGetMessage_Ljava_lang_String_Handler ()
 		{
@@ -397,6 +435,22 @@ namespace ElnoNix.RichPush
 
 		static IntPtr id_getMessage_Ljava_lang_String_;
 
+		[Register ("getMessage", "(Ljava/lang/String;)Lcom/elnonix/richpush/RichPushMessage;", "GetGetMessage_Ljava_lang_String_Handler")]
+		public virtual RichPushMessage GetMessage (string p0)
+		{
+			if (id_getMessage_Ljava_lang_String_ == IntPtr.Zero)
+				id_getMessage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getMessage", "(Ljava/lang/String;)Lcom/elnonix/richpush/RichPushMessage;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					return Java.Lang.Object.GetObject<RichPushMessage> (JNIEnv.CallObjectMethod (Handle, id_getMessage_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return Java.Lang.Object.GetObject<RichPushMessage> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMessage", "(Ljava/lang/String;)Lcom/elnonix/richpush/RichPushMessage;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_markMessagesRead_Ljava_util_Set_;
 		static Delegate GetMarkMessagesRead_Ljava_util_Set_Handler ()
 		{
@@ -414,6 +468,22 @@ namespace ElnoNix.RichPush
 
 		static IntPtr id_markMessagesRead_Ljava_util_Set_;
 
+		[Register ("markMessagesRead", "(Ljava/util/Set;)V", "GetMarkMessagesRead_Ljava_util_Set_Handler")]
+		public virtual void MarkMessagesRead (ICollection<string> p0)
+		{
+			if (id_markMessagesRead_Ljava_util_Set_ == IntPtr.Zero)
+				id_markMessagesRead_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "markMessagesRead", "(Ljava/util/Set;)V");
+			IntPtr native_p0 = JavaSet<string>.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_markMessagesRead_Ljava_util_Set_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "markMessagesRead", "(Ljava/util/Set;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_markMessagesUnread_Ljava_util_Set_;
 		static Delegate GetMarkMessagesUnread_Ljava_util_Set_Handler ()
 		{
@@ -430,6 +500,22 @@ namespace ElnoNix.RichPush
 		}
 
 		static IntPtr id_markMessagesUnread_Ljava_util_Set_;
+
+		[Register ("markMessagesUnread", "(Ljava/util/Set;)V", "GetMarkMessagesUnread_Ljava_util_Set_Handler")]
+		public virtual void MarkMessagesUnread (ICollection<string> p0)
+		{
+			if (id_markMessagesUnread_Ljava_util_Set_ == IntPtr.Zero)
+				id_markMessagesUnread_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "markMessagesUnread", "(Ljava/util/Set;)V");
+			IntPtr native_p0 = JavaSet<string>.ToLocalJniHandle (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_markMessagesUnread_Ljava_util_Set_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "markMessagesUnread", "(Ljava/util/Set;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_removeListener_Lcom_elnonix_richpush_RichPushInbox_Listener_;
 		static Delegate GetRemoveListener_Lcom_elnonix_richpush_RichPushInbox_Listener_Handler ()
@@ -449,6 +535,17 @@ namespace ElnoNix.RichPush
 		}
 
 		static IntPtr id_removeListener_Lcom_elnonix_richpush_RichPushInbox_Listener_;
+
+		[Register ("removeListener", "(Lcom/elnonix/richpush/RichPushInbox$Listener;)V", "GetRemoveListener_Lcom_elnonix_richpush_RichPushInbox_Listener_Handler")]
+		public virtual void RemoveListener (RichPushInbox.IListener p0)
+		{
+			if (id_removeListener_Lcom_elnonix_richpush_RichPushInbox_Listener_ == IntPtr.Zero)
+				id_removeListener_Lcom_elnonix_richpush_RichPushInbox_Listener_ = JNIEnv.GetMethodID (class_ref, "removeListener", "(Lcom/elnonix/richpush/RichPushInbox$Listener;)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_removeListener_Lcom_elnonix_richpush_RichPushInbox_Listener_, new JValue (p0));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeListener", "(Lcom/elnonix/richpush/RichPushInbox$Listener;)V"), new JValue (p0));
+		}
 
 		static Delegate cb_startInboxActivity;
 		static Delegate GetStartInboxActivityHandler ()
@@ -493,6 +590,22 @@ namespace ElnoNix.RichPush
 		}
 
 		static IntPtr id_startMessageActivity_Ljava_lang_String_;
+
+		[Register ("startMessageActivity", "(Ljava/lang/String;)V", "GetStartMessageActivity_Ljava_lang_String_Handler")]
+		public virtual void StartMessageActivity (string p0)
+		{
+			if (id_startMessageActivity_Ljava_lang_String_ == IntPtr.Zero)
+				id_startMessageActivity_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "startMessageActivity", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_startMessageActivity_Ljava_lang_String_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startMessageActivity", "(Ljava/lang/String;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		/// <summary>
 		/// The third Register argument names the invoker type used to wrap Java objects that
@@ -647,6 +760,28 @@ namespace ElnoNix.RichPush
 			return new IListenerImplementor (this);
 		}
 
+		WeakReference weak_implementor_AddListener;
+		/// <summary>
+		/// Raised when the inbox changes. The first handler registers one listener implementor
+		/// with the inbox; removing the last handler unregisters it.
+		/// </summary>
+		public event EventHandler InboxUpdated {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<RichPushInbox.IListener, RichPushInbox.IListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIListenerImplementor,
+						AddListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<RichPushInbox.IListener, RichPushInbox.IListenerImplementor>(
+						ref weak_implementor_AddListener,
+						RichPushInbox.IListenerImplementor.__IsEmpty,
+						RemoveListener,
+						__h => __h.Handler -= value);
+			}
+		}
+
 		[Register ("com/elnonix/richpush/RichPushInbox$SentAtRichPushMessageComparator", DoNotGenerateAcw=true)]
 		public partial class SentAtRichPushMessageComparator : Java.Lang.Object, IComparator
 		{
@@ -670,6 +805,32 @@ namespace ElnoNix.RichPush
 			}
 
 			protected SentAtRichPushMessageComparator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+
+			static IntPtr id_ctor;
+			[Register (".ctor", "()V", "")]
+			public SentAtRichPushMessageComparator ()
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				// A managed subclass gets its own Java peer, so that Java reaches its overrides.
+				if (GetType () != typeof (SentAtRichPushMessageComparator)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V"),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			}
 
 			static Delegate cb_compare_Lcom_elnonix_richpush_RichPushMessage_Lcom_elnonix_richpush_RichPushMessage_;
 			static Delegate GetCompare_Lcom_elnonix_richpush_RichPushMessage_Lcom_elnonix_richpush_RichPushMessage_Handler ()
@@ -696,6 +857,17 @@ namespace ElnoNix.RichPush
 
 			static IntPtr id_compare_Lcom_elnonix_richpush_RichPushMessage_Lcom_elnonix_richpush_RichPushMessage_;
 
+			[Register ("compare", "(Lcom/elnonix/richpush/RichPushMessage;Lcom/elnonix/richpush/RichPushMessage;)I", "GetCompare_Lcom_elnonix_richpush_RichPushMessage_Lcom_elnonix_richpush_RichPushMessage_Handler")]
+			public virtual int Compare (RichPushMessage p0, RichPushMessage p1)
+			{
+				if (id_compare_Lcom_elnonix_richpush_RichPushMessage_Lcom_elnonix_richpush_RichPushMessage_ == IntPtr.Zero)
+					id_compare_Lcom_elnonix_richpush_RichPushMessage_Lcom_elnonix_richpush_RichPushMessage_ = JNIEnv.GetMethodID (class_ref, "compare", "(Lcom/elnonix/richpush/RichPushMessage;Lcom/elnonix/richpush/RichPushMessage;)I");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_compare_Lcom_elnonix_richpush_RichPushMessage_Lcom_elnonix_richpush_RichPushMessage_, new JValue (p0), new JValue (p1));
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "compare", "(Lcom/elnonix/richpush/RichPushMessage;Lcom/elnonix/richpush/RichPushMessage;)I"), new JValue (p0), new JValue (p1));
+			}
+
 			static Delegate cb_compare_Ljava_lang_Object_Ljava_lang_Object_;
 			static Delegate GetCompare_Ljava_lang_Object_Ljava_lang_Object_Handler ()
 			{
@@ -718,6 +890,17 @@ namespace ElnoNix.RichPush
 			}
 
 			static IntPtr id_compare_Ljava_lang_Object_Ljava_lang_Object_;
+
+			[Register ("compare", "(Ljava/lang/Object;Ljava/lang/Object;)I", "GetCompare_Ljava_lang_Object_Ljava_lang_Object_Handler")]
+			public virtual int Compare (Java.Lang.Object p0, Java.Lang.Object p1)
+			{
+				if (id_compare_Ljava_lang_Object_Ljava_lang_Object_ == IntPtr.Zero)
+					id_compare_Ljava_lang_Object_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "compare", "(Ljava/lang/Object;Ljava/lang/Object;)I");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_compare_Ljava_lang_Object_Ljava_lang_Object_, new JValue (p0), new JValue (p1));
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "compare", "(Ljava/lang/Object;Ljava/lang/Object;)I"), new JValue (p0), new JValue (p1));
+			}
 		}
 
 		/// <summary>
