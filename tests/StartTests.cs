@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 [Collection("server")]
@@ -11,11 +12,15 @@ public class StartTests
     public void Start_OpensHomeWithSliderNewsAndSideMenu()
     {
         using var phone = new Phone(server);
-        Assert.Contains("TextView #sliderTitleTextView: Rossi into the semifinals", phone.Screen);
         Assert.Contains("ListView #newsListView (4 rows)", phone.Screen);
         Assert.Contains("ImageView #sliderImageView [image 480x240]", phone.Screen);
 
-        Assert.Contains("TextView #sliderTitleTextView: Garcia wins the opener", phone.Do("tap sliderImageView"));
+        // The slider shows the stories in turn; a tap moves it on at once.
+        var stories = new[] { "Rossi into the semifinals", "Garcia wins the opener", "Record crowd on Centre Court", "Draws are out" };
+        int Shown(string screen) => Array.FindIndex(stories, t => screen.Contains("TextView #sliderTitleTextView: " + t));
+        var before = Shown(phone.Screen);
+        Assert.True(before >= 0);
+        Assert.Equal((before + 1) % stories.Length, Shown(phone.Do("tap sliderImageView")));
 
         var menu = phone.Do("menu");
         Assert.Contains("(side menu)", menu);
