@@ -108,8 +108,9 @@ static class Program
                 return null;
             case "tap":
                 {
-                    var name = string.Join(' ', words.Skip(1).Take(words.Length > 2 && int.TryParse(words[^1], out _) ? words.Length - 2 : words.Length - 1));
-                    var n = words.Length > 2 && int.TryParse(words[^1], out var k) ? k : 1;
+                    var numbered = words.Length > 2 && int.TryParse(words[^1], out _);
+                    var name = string.Join(' ', words.Skip(1).Take(words.Length - (numbered ? 2 : 1)));
+                    var n = numbered ? Number(words.Length - 1) : 1;
                     var matches = Visible().Where(v => IdName(v) == name || (v is TextView t && t.Text == name)).ToList();
                     if (matches.Count < n)
                         return $"nothing to tap: {name} {n}";

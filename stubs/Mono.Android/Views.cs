@@ -186,6 +186,11 @@ namespace Android.Views
     {
         const string AndroidNs = "http://schemas.android.com/apk/res/android";
 
+        // The view classes by tag name, as layouts name them.
+        static readonly Dictionary<string, Type> viewTypes = typeof(View).Assembly.GetTypes()
+            .Where(t => typeof(View).IsAssignableFrom(t) && !t.IsAbstract)
+            .ToDictionary(t => t.Name);
+
         public LayoutInflater(Context context) { Context = context; }
 
         public Context Context { get; }
@@ -214,8 +219,8 @@ namespace Android.Views
         View Build(XElement e)
         {
             var tag = e.Name.LocalName.Split('.').Last();
-            var type = typeof(View).Assembly.GetTypes().FirstOrDefault(t => t.Name == tag && typeof(View).IsAssignableFrom(t) && !t.IsAbstract)
-                ?? (e.HasElements ? typeof(FrameLayout) : typeof(View));
+            if (!viewTypes.TryGetValue(tag, out var type))
+                type = e.HasElements ? typeof(FrameLayout) : typeof(View);
             var view = (View)Activator.CreateInstance(type, Context);
             string Attr(string n) => (string)e.Attribute(XName.Get(n, AndroidNs));
 
@@ -234,12 +239,7 @@ namespace Android.Views
                 grid.NumColumns = int.Parse(Attr("numColumns"));
             if (view is ViewGroup group)
                 foreach (var child in e.Elements())
-                {
-                    var c = Build(child);
-                    var lp = c.LayoutParameters;
-                    group.AddView(c);
-                    c.LayoutParameters = lp;
-                }
+                    group.AddView(Build(child));
             return view;
         }
 

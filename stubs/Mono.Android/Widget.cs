@@ -222,14 +222,12 @@ namespace Android.Widget
             RemoveAllViews();
             if (adapter == null)
                 return;
-            for (int i = 0; i < RowCount; i++)
+            for (int i = 0; i < adapter.Count; i++)
             {
                 var row = adapter.GetView(i, i < old.Count ? old[i] : null, this);
                 AddView(row);
             }
         }
-
-        internal virtual int RowCount => adapter.Count;
 
         public bool PerformItemClick(int position)
         {
@@ -283,8 +281,6 @@ namespace Android.Widget
             selected = position;
             RequestLayout();
         }
-
-        internal override int RowCount => selected >= 0 ? 1 : 0;
 
         internal override void Layout()
         {
