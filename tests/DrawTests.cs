@@ -60,6 +60,20 @@ public class DrawTests
     }
 
     [Fact]
+    public void Draws_WhenTheFetchFails_ShowTheErrorAndARoundShowsNoDraw()
+    {
+        using var own = new Server();
+        using var phone = new Phone(own);
+        own.Dispose();
+        phone.Do("menu");
+        Assert.Contains("toast: Error:", phone.Do("row list 9"));
+
+        var round = phone.Do("tap round5");
+        Assert.Contains("TextView #rounds_chooser_text: Quarterfinal", round);
+        Assert.DoesNotContain("P. Morel", round);
+    }
+
+    [Fact]
     public void Draws_Offline_ShowTheToast()
     {
         using var phone = new Phone(server);

@@ -63,9 +63,11 @@ public sealed class Server : IDisposable
 
     public static string Output(string project) => Path.Combine(Root, "stubs", project, "bin", Configuration, "net10.0", project + ".dll");
 
+    /// <summary>Stops the server; a test may stop its own server early to cut the app off.</summary>
     public void Dispose()
     {
-        process.Kill();
+        if (!process.HasExited)
+            process.Kill();
         process.WaitForExit();
     }
 }
@@ -93,8 +95,8 @@ public sealed class Phone : IDisposable
         Screen = ReadScreen();
     }
 
-    /// <summary>A copy of the device whose app's config.xml names another tournament group.</summary>
-    public static string ForGroup(int group)
+    /// <summary>A copy of the device whose app's config.xml names another tournament group (or a value that is none).</summary>
+    public static string ForGroup(object group)
     {
         var from = Path.GetDirectoryName(Server.Output("Device"));
         var to = Path.Combine(Path.GetTempPath(), "device-group-" + group);

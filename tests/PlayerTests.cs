@@ -97,8 +97,10 @@ public class PlayerTests
         using var phone = new Phone(server, "", Phone.ForGroup(2));
         var screen = Open(phone);
         Assert.DoesNotContain("layoutATP", screen);
-        Assert.Contains("ListView #listViewPlayers (2 rows)", screen);
+        Assert.Contains("ListView #listViewPlayers (3 rows)", screen);
         Assert.Contains("TextView #ptitle: Ruiz C.", screen);
+        // A country with no flag asset shows the row without a flag.
+        Assert.Contains("ImageView #pcimage\n      TextView #ptitle: Gruber L.", screen);
         Assert.Contains("ListView #listViewPlayers2 (1 rows)", screen);
     }
 

@@ -51,6 +51,18 @@ public class StartTests
     }
 
     [Fact]
+    public void Start_WhenTheConfigFailsToLoadOrTheServerIsDown_ShowsTheFixedMessages()
+    {
+        using (var phone = new Phone(server, "", Phone.ForGroup("none")))
+            Assert.Contains("TextView: Error loading the data: tap to close", phone.Do("menu"));
+
+        var down = new Server();
+        down.Dispose();
+        using (var phone = new Phone(down))
+            Assert.Contains("TextView: No connection to the tournament", phone.Do("menu"));
+    }
+
+    [Fact]
     public void Start_OnATablet_ShowsTheListWithTheFirstStoryInThePaneAndKeepsItOnRotation()
     {
         using var phone = new Phone(server, "--tablet");

@@ -43,6 +43,26 @@ public class WebPageTests
         Assert.Contains("WebView #completedWebView", completed);
         Assert.Contains("11:00 MS R1 M. Rossi vs P. Morel 6-4 6-2", completed);
         Assert.DoesNotContain("T. Weber vs L. Bianchi", completed);
+
+        // Left and opened again later, the page fetches the live scores anew.
+        var fetched = server.Requests("/Corinto/screen/live/1");
+        phone.Do("back");
+        Assert.Contains("Button #liveBt [bg #c8102e]: Live", Open(phone, 8));
+        Assert.Equal(fetched + 1, server.Requests("/Corinto/screen/live/1"));
+    }
+
+    [Fact]
+    public void Pages_WhenAFetchFails_ShowTheErrorAndTakeTheLoadingDialogDown()
+    {
+        using var own = new Server();
+        using var phone = new Phone(own);
+        own.Dispose();
+        foreach (var step in new[] { "6", "tap Tomorrow", "8", "tap Completed", "10", "11", "12", "15", "16", "17" })
+        {
+            var screen = step.StartsWith("tap") ? phone.Do(step) : Open(phone, int.Parse(step));
+            Assert.Contains("toast: Error:", screen);
+            Assert.DoesNotContain("dialog:", screen);
+        }
     }
 
     [Theory]

@@ -34,7 +34,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 			{
 				view.LoadUrl(url);
 			}
-            return false;
+            return true;
         }
     }
 }

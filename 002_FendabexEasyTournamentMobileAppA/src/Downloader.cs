@@ -206,7 +206,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 
         private async Task<string> GetString(string url)
         {
-            var client = new HttpClient();
+            using var client = new HttpClient();
             var response = await client.GetStringAsync(url);
 
             return response;

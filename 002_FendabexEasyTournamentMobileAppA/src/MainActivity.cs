@@ -186,6 +186,10 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 				// Posted to the UI thread so callers on background threads can show the dialog.
 				this.RunOnUiThread(() => 
 					{
+						// The dialog this one replaces is closed, so none is left without a way to hide it.
+						if (progressDialog != null) {
+							progressDialog.Dismiss();
+						}
 						progressDialog = ProgressDialog.Show(this, "", this.Resources.GetString (Resource.String.loading), true);
 
 					});
@@ -202,13 +206,14 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 		/// </summary>
 		public void HideLoading()
 		{
-			// Nothing to hide if ShowLoading never created a dialog.
-			if (progressDialog != null) {
-				this.RunOnUiThread(() => 
-					{
-						progressDialog.Hide();
-					});
-			}
+			// Checked on the UI thread, after a ShowLoading posted before this call has run.
+			this.RunOnUiThread(() => 
+				{
+					// Nothing to hide if ShowLoading never created a dialog.
+					if (progressDialog != null) {
+						progressDialog.Dismiss();
+					}
+				});
 		}
 
 		protected bool IsOnlyPortrait ()

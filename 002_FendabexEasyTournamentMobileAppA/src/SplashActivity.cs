@@ -28,46 +28,53 @@ namespace Fendabex.EasyTournamentMobileApp.Android {
 
             var global = AppGlobal.Instance;
 
-			global.LoadConfig(new System.IO.StreamReader(Assets.Open("config.xml")));
-
-			if (global.isConfigLoaded)
+			try
 			{
-				global.currentTournamentServices = new Downloader(global.tournamentId, global.deviceLanguageName);
-				var currentTournamentInfo =
-					await global.currentTournamentServices.GetTournamentGroupAsync();
-				global.currentTournamentInfo = currentTournamentInfo;
-				// if currentTournamentInfo not null GetTournamentGroup is OK
-				if (currentTournamentInfo != null)
-				{
-					//get the language currently selected
-					var currentLanguage = global.currentTournamentServices.Language;
+				global.LoadConfig(new System.IO.StreamReader(Assets.Open("config.xml")));
 
-					//switch to the device language, if elegible.
-					var preferredLanguage = global.currentTournamentInfo.Languages.Where(l => l.Id == string.Format ("{0}-{1}", this.Resources.Configuration.Locale.Language, this.Resources.Configuration.Locale.Country)).FirstOrDefault();
-					// devicelanguage+country
-					if (preferredLanguage != null) {
-						currentLanguage = preferredLanguage.Id;
-					} else {
-						preferredLanguage = global.currentTournamentInfo.Languages.Where(l => l.Id.Substring(0,2).ToLower() == this.Resources.Configuration.Locale.Language).FirstOrDefault();
+				if (global.isConfigLoaded)
+				{
+					global.currentTournamentServices = new Downloader(global.tournamentId, global.deviceLanguageName);
+					var currentTournamentInfo =
+						await global.currentTournamentServices.GetTournamentGroupAsync();
+					global.currentTournamentInfo = currentTournamentInfo;
+					// if currentTournamentInfo not null GetTournamentGroup is OK
+					if (currentTournamentInfo != null)
+					{
+						//get the language currently selected
+						var currentLanguage = global.currentTournamentServices.Language;
+
+						//switch to the device language, if elegible.
+						var preferredLanguage = global.currentTournamentInfo.Languages.Where(l => l.Id == string.Format ("{0}-{1}", this.Resources.Configuration.Locale.Language, this.Resources.Configuration.Locale.Country)).FirstOrDefault();
+						// devicelanguage+country
 						if (preferredLanguage != null) {
 							currentLanguage = preferredLanguage.Id;
-						} 
-					}
-					//Set the new language in the wrapper class
-					global.currentTournamentServices.Language = currentLanguage;
+						} else {
+							preferredLanguage = global.currentTournamentInfo.Languages.Where(l => l.Id.Substring(0,2).ToLower() == this.Resources.Configuration.Locale.Language).FirstOrDefault();
+							if (preferredLanguage != null) {
+								currentLanguage = preferredLanguage.Id;
+							} 
+						}
+						//Set the new language in the wrapper class
+						global.currentTournamentServices.Language = currentLanguage;
 
-					global.deviceLanguageName = currentLanguage;
+						global.deviceLanguageName = currentLanguage;
 
-					var menu = await global.currentTournamentServices.GetMenuAsync(global.menuName);
-					global.menu = menu;
-					if (menu != null)
-					{
-						var players =
-								await global.currentTournamentServices.GetPlayersAsync();
-						if (players != null)
+						var menu = await global.currentTournamentServices.GetMenuAsync(global.menuName);
+						global.menu = menu;
+						if (menu != null)
 						{
-							global.players = players;
-							StartActivity(typeof(MainActivity));
+							var players =
+									await global.currentTournamentServices.GetPlayersAsync();
+							if (players != null)
+							{
+								global.players = players;
+								StartActivity(typeof(MainActivity));
+							}
+							else
+							{
+								StartActivity(typeof(MainActivity));
+							}
 						}
 						else
 						{
@@ -79,10 +86,12 @@ namespace Fendabex.EasyTournamentMobileApp.Android {
 						StartActivity(typeof(MainActivity));
 					}
 				}
-				else
-				{
-					StartActivity(typeof(MainActivity));
-				}
+			}
+			catch (Exception)
+			{
+				// A config that fails to load, or a group that cannot be fetched, opens the main
+				// activity with no menu, whose list then shows the fixed error messages.
+				StartActivity(typeof(MainActivity));
 			}
         }
 

@@ -98,7 +98,7 @@ namespace Android.App
             return d;
         }
 
-        public void Hide()
+        public void Dismiss()
         {
             lock (DeviceHost.Dialogs)
                 DeviceHost.Dialogs.Remove(this);

@@ -57,6 +57,24 @@ namespace Java.Lang
         public void Dispose() => Dispose(true);
 
         protected virtual void Dispose(bool disposing) { }
+
+        // As Mono.Android converts them: an int or a string becomes a Java object, and back.
+        public static implicit operator Object(int value) => new Boxed(value);
+
+        public static implicit operator Object(string value) => value == null ? null : new Boxed(value);
+
+        public static explicit operator int(Object value) => (int)((Boxed)value).Value;
+
+        public static explicit operator string(Object value) => value?.ToString();
+
+        sealed class Boxed : Object
+        {
+            public readonly object Value;
+
+            public Boxed(object value) { Value = value; }
+
+            public override string ToString() => Value.ToString();
+        }
     }
 
     namespace Annotation

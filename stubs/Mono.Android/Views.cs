@@ -31,6 +31,8 @@ namespace Android.Views
 
         public int Id { get; set; }
 
+        public Java.Lang.Object Tag { get; set; }
+
         public ViewStates Visibility { get; set; }
 
         public bool Enabled { get; set; } = true;

@@ -102,9 +102,9 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 							{
 								firstSelected = false;
 								secondSelected = false;
-								dropDownTournamentsIndex = 0;
-
 								LoadSpinnerTournaments();
+								// A restored tournament stays selected; a new page starts at the first.
+								this.dropDownTournaments.SetSelection(dropDownTournamentsIndex);
 
 								selectedRounds.Add(selectedRound1);
 								selectedRounds.Add(selectedRound2);
@@ -246,7 +246,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				var url = "http://ws1.draws-host.example/Club/screen/";
 				var type = tournament.DrawTypeCode();
 
-				var httpClient = new HttpClient();
+				using var httpClient = new HttpClient();
 
 				int roundIndex = tournament.Rounds - i + 1;
 
@@ -257,9 +257,11 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				{
 					htmlString = await httpClient.GetStringAsync(requestUri);
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
-					htmlString = string.Empty;
+					// Nothing is cached, so the draw is fetched again when it is next selected.
+					AppDialog.ToastError(MainAct, ex);
+					break;
 				}
 
 				var drawKey = String.Format("{0}:{1}", tournament.Id, roundIndex);
@@ -401,7 +403,8 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 		private void ShowDraw(int tourId, int i)
 		{
 			var key = String.Format("{0}:{1}", tourId, i);
-			var content = this.DrawsHtml[key];
+			// A round whose draw has not been fetched (yet) shows nothing.
+			this.DrawsHtml.TryGetValue(key, out var content);
 			var tournamentUrl = String.Format("http://ws1.draws-host.example/Club/");
 
 			if (content != null)

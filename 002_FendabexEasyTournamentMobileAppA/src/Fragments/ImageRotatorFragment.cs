@@ -21,6 +21,12 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
 		public ImageRotatorFragment()
 		{
+			// Android recreates the fragment through this constructor: the story and size come
+			// back from where the other constructor left them.
+			this.news = AppCache.Current.newsDetail;
+
+			this.width = AppCache.Current.widthRotator;
+			this.height = AppCache.Current.heightRotator;
 		}
 
 		public ImageRotatorFragment(News news)

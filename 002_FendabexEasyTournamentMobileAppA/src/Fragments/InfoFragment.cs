@@ -98,6 +98,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				{
 					Activity.RunOnUiThread(() =>
 					{
+						infoWebView.Settings.JavaScriptEnabled = true;
 						infoWebView.LoadDataWithBaseURL(null, this.info, "text/html", "utf-8", null);
 					});
 				}
@@ -105,6 +106,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			catch (Exception ex)
 			{
 				AppDialog.ToastError(this.MainAct, ex);
+				this.HideLoading();
 			}
 		}
 

@@ -89,8 +89,6 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
                     ShowLoading(false);
                     jolly2 = await g.currentTournamentServices.GetJolly2HtmlAsync();
                     AppCache.Current.jolly2 = jolly2;
-                    // JavaScript is enabled only when freshly fetched; the cached branch does not
-                    // set it.
                     this.Activity.RunOnUiThread(delegate()
                     {
                         jollyWebView.Settings.JavaScriptEnabled = true;
@@ -102,6 +100,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
                 {
                     this.Activity.RunOnUiThread(delegate()
                     {
+                        jollyWebView.Settings.JavaScriptEnabled = true;
                         jollyWebView.LoadDataWithBaseURL(null, jolly2, "text/html", "utf-8", null);
                     });
                 }
@@ -109,6 +108,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
             catch (System.Exception e)
             {
                 AppDialog.ToastError(MainAct, e);
+                HideLoading();
             }
         }
 

@@ -223,7 +223,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				titleTextView.Text = selectedNews.Title;
 
 			if (contentTextView != null)
-				contentTextView.TextFormatted = Html.FromHtml (selectedNews.Content);
+				contentTextView.TextFormatted = Html.FromHtml (selectedNews.Content ?? string.Empty);
 
 			AppImages appImage = new AppImages ();
 			try {			

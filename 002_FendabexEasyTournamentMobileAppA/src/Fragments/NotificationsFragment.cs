@@ -55,8 +55,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
             v = null;
 
-            // The loader is shown even when offline, and in that case nothing in this method hides
-            // it again.
+            // The loader stays until the list has loaded; offline it is hidden again below.
             MainAct.FindViewById<RelativeLayout>(Resource.Id.rlLoadingProgressBarContainer).Visibility = ViewStates.Visible;
 
             if (MainAct.IsDeviceOnline())
@@ -86,6 +85,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
             else
             {
                 AppDialog.ToastMessage(MainAct, Resources.GetString(Resource.String.NoInternetConnection));
+                MainAct.FindViewById<RelativeLayout>(Resource.Id.rlLoadingProgressBarContainer).Visibility = ViewStates.Gone;
             }
 
             // Null when offline or when inflation fails, so the fragment then has no view.
@@ -135,6 +135,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
                 // Runs even after the earlier call, so the loader is hidden on every path,
                 // including errors.
                 HideLoading();
+                MainAct.RunOnUiThread(() => MainAct.FindViewById<RelativeLayout>(Resource.Id.rlLoadingProgressBarContainer).Visibility = ViewStates.Gone);
             }
         }
 

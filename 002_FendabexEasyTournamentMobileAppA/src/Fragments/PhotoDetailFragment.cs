@@ -99,10 +99,11 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				} 
 					finally {
 						// Hides the spinner once the download has started, not when it ends,
-						// because LoadLazyImage is async void; a null photo leaves the spinner
-						// shown.
+						// because LoadLazyImage is async void.
 						HideLoading ();
 					}
+				} else {
+					HideLoading ();
 				}
 			}
 			);

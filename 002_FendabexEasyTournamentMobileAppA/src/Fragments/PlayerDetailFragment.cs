@@ -97,7 +97,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				v.FindViewById<TextView>(Resource.Id.firstName).Text = player.FirstName.ToUpper();
 				v.FindViewById<TextView>(Resource.Id.lastName).Text = player.LastName.ToUpper();
 				v.FindViewById<TextView>(Resource.Id.country).Text = player.Country?? " - ";
-				v.FindViewById<TextView>(Resource.Id.age).Text = String.Format("{0} y.o.", player.Age)?? " - ";
+				v.FindViewById<TextView>(Resource.Id.age).Text = player.Age != null ? String.Format("{0} y.o.", player.Age) : " - ";
 				v.FindViewById<TextView>(Resource.Id.birthplace).Text = player.Birthplace?? " - ";
 				v.FindViewById<TextView>(Resource.Id.cm).Text = player.Cm?? " - ";
 				v.FindViewById<TextView>(Resource.Id.pro).Text = player.Pro?? " - ";

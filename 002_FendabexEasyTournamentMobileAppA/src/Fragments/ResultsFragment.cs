@@ -130,6 +130,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
                 }
                 else
                 {
+                    completedWebView.Settings.JavaScriptEnabled = true;
                     completedWebView.LoadDataWithBaseURL(null, this.results[1], "text/html", "utf-8", null);
                 }
 
@@ -139,6 +140,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
             catch (Exception ex)
             {
                 AppDialog.ToastError(MainAct, ex);
+                this.HideLoading();
             }
         }
 
@@ -165,6 +167,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
                 }
                 else
                 {
+                    liveWebView.Settings.JavaScriptEnabled = true;
                     liveWebView.LoadDataWithBaseURL(null, this.results[0], "text/html", "utf-8", null);
                 }
 
@@ -174,6 +177,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
             catch (Exception ex)
             {
                 AppDialog.ToastError(MainAct, ex);
+                this.HideLoading();
             }
         }
 
@@ -205,10 +209,10 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
         private void RestoreSavedInstanceState(Bundle bundle)
         {
-            if (null != AppCache.Current.results)
+            // Only a recreated fragment takes the cache; a newly opened page fetches anew.
+            if (null != bundle && null != AppCache.Current.results)
             {
                 this.results = AppCache.Current.results;
-                // Cleared so that a later, unrelated instance does not pick up an old cache.
                 AppCache.Current.results = null; // clean to restore only once
             }
         }

@@ -207,7 +207,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			if (titleTextView != null)
 				titleTextView.Text = selectedNews.Title;
 			if (contentTextView != null)
-				contentTextView.TextFormatted = Html.FromHtml(selectedNews.Content);
+				contentTextView.TextFormatted = Html.FromHtml(selectedNews.Content ?? string.Empty);
 
 			AppImages images = new AppImages();
 

@@ -127,8 +127,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				}
 				else
 				{
-					// This path does not set JavaScriptEnabled, so a WebView that was recreated
-					// after rotation renders the cached HTML without scripts.
+					todayWebView.Settings.JavaScriptEnabled = true;
 					todayWebView.LoadDataWithBaseURL(null, schedules[0], "text/html", "utf-8", null);
 				}
 
@@ -140,6 +139,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			catch (System.Exception ex)
 			{
 				AppDialog.ToastError(MainAct, ex);
+				HideLoading();
 			}
 		}
 
@@ -162,6 +162,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				}
 				else
 				{
+					tomorrowWebView.Settings.JavaScriptEnabled = true;
 					tomorrowWebView.LoadDataWithBaseURL(null, schedules[1], "text/html", "utf-8", null);
 				}
 
@@ -171,6 +172,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			catch (System.Exception ex)
 			{
 				AppDialog.ToastError(MainAct, ex);
+				HideLoading();
 			}
 		}
 

@@ -97,12 +97,14 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				}
 				else
 				{
+					sponsorWebView.Settings.JavaScriptEnabled = true;
 					sponsorWebView.LoadDataWithBaseURL(null, sponsors, "text/html", "utf-8", null);
 				}
 			}
 			catch (System.Exception ex)
 			{
 				AppDialog.ToastError(MainAct, ex);
+				HideLoading();
 			}
 		}
 

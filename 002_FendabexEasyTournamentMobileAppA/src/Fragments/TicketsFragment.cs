@@ -94,8 +94,6 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
                     ShowLoading(false);
                     tickets = await g.currentTournamentServices.GetTicketsHtmlAsync();
                     AppCache.Current.tickets = tickets;
-                    // JavaScript is enabled only on this first-load path; the cached path keeps
-                    // whatever setting the web view already has.
                     this.Activity.RunOnUiThread(delegate()
                     {
                         ticketsWebView.Settings.JavaScriptEnabled = true;
@@ -107,6 +105,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
                 {
                     this.Activity.RunOnUiThread(delegate()
                     {
+                        ticketsWebView.Settings.JavaScriptEnabled = true;
                         ticketsWebView.LoadDataWithBaseURL(null, tickets, "text/html", "utf-8", null);
                     });
                 }
@@ -114,6 +113,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
             catch (System.Exception e)
             {
                 AppDialog.ToastError(MainAct, e);
+                HideLoading();
             }
         }
 

@@ -156,8 +156,16 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
                 if (listVideo == null || listVideo.Count == 0)
                 {
                     ShowLoading(false);
-                    listVideo = await GetVideoItems();
+                    var category = videoCategoryId;
+                    var list = await GetVideoItems();
                     HideLoading();
+
+                    // A later category tap has started its own load, which fills the grid.
+                    if (category != videoCategoryId)
+                    {
+                        return;
+                    }
+                    listVideo = list;
 
                     // The list is cached together with its category so a restore shows matching
                     // items and highlight.

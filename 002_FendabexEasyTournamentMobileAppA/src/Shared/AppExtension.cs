@@ -95,7 +95,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared
         public static Bitmap CropBitmap(this Bitmap uiimage, int width, int height)
         {
             var starty = (uiimage.Width > width) ? (int)((uiimage.Width - width) / 2) : 0;
-            var startx = (uiimage.Height > height) ? (int)((uiimage.Height - height)) : 0;
+            var startx = (uiimage.Height > height) ? (int)((uiimage.Height - height) / 2) : 0;
             if (startx + height > uiimage.Height)
             {
                 height = uiimage.Height - startx;

@@ -72,6 +72,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
 			if (textView1 != null && textView2 != null && iv != null) {
 				textView1.Text = newsObj.Title;
 				textView2.Text = newsObj.ShortContent;
+				iv.Tag = newsObj.Thumbnail;
 				LoadLazyImage (iv, newsObj.Thumbnail);
 			}
 
@@ -100,7 +101,9 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
 				var scaledBitmap = imageBitmap.ScaleBitmap (picture.Width, picture.Height);
 				var croppedBitmap = scaledBitmap.CropBitmap (picture.Width, picture.Height);
 
-				picture.SetImageBitmap (croppedBitmap);
+				// A row rebound to another story while this downloaded keeps that story's image.
+				if ((string)picture.Tag == url)
+					picture.SetImageBitmap (croppedBitmap);
 
 			} catch (Exception) {
 

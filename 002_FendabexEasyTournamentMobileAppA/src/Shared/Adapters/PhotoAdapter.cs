@@ -56,6 +56,13 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
 			if (convertView == null) {
 
 				convertView = layoutInfater.Inflate (Resource.Layout.PhotoGalleryCell, parent, false);
+
+				// Attached once per cell; the tag holds the position the cell shows now.
+				convertView.FindViewById<ImageView> (Resource.Id.ivpg).Click += (c, e) => {
+					// The sender is the item itself, not the adapter, so subscribers cast it to
+					// PhotoGalleryItem.
+					ValueChanged (this [(int)((View)c).Tag], new EventArgs ());
+				};
 			}
 
 			PhotoGalleryItem item = this [position];
@@ -66,12 +73,8 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
 			var images = new AppImages (true);
 			// The thumbnail is requested as a square, maxWidthCell on each side.
 			images.LoadLargeImageAsync (imageView, item.Thumbnail, maxWidthCell, maxWidthCell);
+			imageView.Tag = position;
 
-			convertView.FindViewById<ImageView> (Resource.Id.ivpg).Click += (c, e) => {
-				// The sender is the item itself, not the adapter, so subscribers cast it to
-				// PhotoGalleryItem.
-				ValueChanged (this [position], new EventArgs ());
-			};
 			return convertView;
 		}
 

@@ -53,6 +53,13 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
 			if (convertView == null) {
 
 				convertView = layoutInfater.Inflate (Resource.Layout.PhotoCategoryCell, parent, false);
+
+				// Attached once per cell; the tag holds the position the cell shows now.
+				convertView.FindViewById<ImageView> (Resource.Id.ivpg).Click += (c, e) => {
+					// The sender is the category Id, not the category object, so subscribers must
+					// convert it from object.
+					ValueChanged (this [(int)((View)c).Tag].Id, new EventArgs ());
+				};
 			}
 
 			PhotoGalleryCategory ticket = this [position];
@@ -64,12 +71,8 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
 			var images = new AppImages (true);
 			// The thumbnail is requested as a square, maxWidthCell on each side.
 			images.LoadLargeImageAsync (imageView, ticket.Thumbnail, maxWidthCell, maxWidthCell);
+			imageView.Tag = position;
 
-			imageView.Click += (c, e) => {
-				// The sender is the category Id, not the category object, so subscribers must
-				// convert it from object.
-				ValueChanged (this [position].Id, new EventArgs ());
-			};
 			return convertView;
 		}
 

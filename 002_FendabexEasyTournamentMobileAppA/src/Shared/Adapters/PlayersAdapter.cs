@@ -77,11 +77,14 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
 
 
 			// The flag is the asset flags/<CODE>.png with the code upper-cased, e.g. "cz" gives
-			// flags/CZ.png. Assets.Open throws if that file is missing, and a null CountryCode
-			// throws at ToUpper.
-			StreamReader reader = new StreamReader (context.Assets.Open (string.Format ("flags/{0}.png", player.CountryCode.ToUpper ())));
+			// flags/CZ.png. A player with no code, or a code with no flag file, shows no flag.
+			try {
+				StreamReader reader = new StreamReader (context.Assets.Open (string.Format ("flags/{0}.png", player.CountryCode.ToUpper ())));
 
-			iv.SetImageBitmap (AppGlobal.Instance.GetImageFromStream (reader));
+				iv.SetImageBitmap (AppGlobal.Instance.GetImageFromStream (reader));
+			} catch (Exception) {
+				iv.SetImageBitmap (null);
+			}
 
 			return view;
 		}

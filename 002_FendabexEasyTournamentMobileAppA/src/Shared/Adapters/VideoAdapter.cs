@@ -92,6 +92,15 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
             if (view == null)
             {
                 view = inflater.Inflate(Resource.Layout.VideoItem, null);
+
+                // Attached once per cell, so a recycled cell keeps one handler; the tag holds the
+                // position the cell shows now.
+                view.FindViewById<ImageView>(Resource.Id.ivVideoImage).Click += (c, e) =>
+                {
+                    // ValueChanged is invoked without a null check, so a tap throws if nobody has
+                    // subscribed.
+                    ValueChanged(this[(int)((View)c).Tag], new EventArgs());
+                };
             }
 
             //Set properties to view
@@ -100,15 +109,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
             var appImages = new AppImages(true);
             // The thumbnail is requested as a square of maxWidthCell on each side.
             appImages.LoadLargeImageAsync(imageView, GetUrlThumbnailVideo(item.Url), maxWidthCell, maxWidthCell);
-            
-            // A recycled view already carries the handler added when it was first bound, so each
-            // rebind adds another one and a single tap can fire several times.
-            view.FindViewById<ImageView>(Resource.Id.ivVideoImage).Click += delegate
-            {
-                // ValueChanged is invoked without a null check, so a tap throws if nobody has
-                // subscribed.
-                ValueChanged(this[position], new EventArgs());
-            };
+            imageView.Tag = position;
 
             return view;
         }
