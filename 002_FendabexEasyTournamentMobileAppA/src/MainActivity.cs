@@ -186,10 +186,9 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 				// Posted to the UI thread so callers on background threads can show the dialog.
 				this.RunOnUiThread(() => 
 					{
-						// The dialog this one replaces is closed, so none is left without a way to hide it.
-						if (progressDialog != null) {
-							progressDialog.Dismiss();
-						}
+						// The dialog this one replaces is closed (at once, on this thread), so none is
+						// left without a way to hide it.
+						HideLoading();
 						progressDialog = ProgressDialog.Show(this, "", this.Resources.GetString (Resource.String.loading), true);
 
 					});
