@@ -65,7 +65,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			v = inflater.Inflate(Resource.Layout.DrawsFragment, container, false);
 
 			// Show GooglePlay Layout
-			((MainActivity)this.MainAct).FindViewById<global::Android.Widget.RelativeLayout>(Resource.Id.googlePlayAdsLayout).Visibility = ViewStates.Visible;
+			this.MainAct.FindViewById<global::Android.Widget.RelativeLayout>(Resource.Id.googlePlayAdsLayout).Visibility = ViewStates.Visible;
 
 			if (this.MainAct.IsDeviceOnline())
 			{
@@ -73,7 +73,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				{
 					try
 					{
-						this.dropDownTournaments = (Spinner)v.FindViewById<Spinner>(Resource.Id.dropDownTournaments);
+						this.dropDownTournaments = v.FindViewById<Spinner>(Resource.Id.dropDownTournaments);
 
 						if (this.dropDownTournaments != null)
 						{

@@ -41,7 +41,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			v = null;
 
 			// Show GooglePlay Layout
-			((MainActivity)this.MainAct).FindViewById<RelativeLayout>(Resource.Id.googlePlayAdsLayout).Visibility = ViewStates.Visible;
+			this.MainAct.FindViewById<RelativeLayout>(Resource.Id.googlePlayAdsLayout).Visibility = ViewStates.Visible;
 			if (this.MainAct.IsDeviceOnline())
 			{
 				try

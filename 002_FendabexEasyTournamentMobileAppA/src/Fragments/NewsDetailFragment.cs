@@ -68,7 +68,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			v = inflater.Inflate(Resource.Layout.fragment_newsdetail, container, false);
 
 			//Show title bar logo
-			((Activity)MainAct).FindViewById<RelativeLayout> (Resource.Id.mainLayoutTop).Visibility = ViewStates.Visible;
+			MainAct.FindViewById<RelativeLayout> (Resource.Id.mainLayoutTop).Visibility = ViewStates.Visible;
 
 			dateTextView = v.FindViewById<TextView>(Resource.Id.newsDetailDate);
 			titleTextView = v.FindViewById<TextView>(Resource.Id.newsDetailTitle);

@@ -74,7 +74,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			v = null;
 
 			//Show title bar logo
-			((Activity)MainAct).FindViewById<RelativeLayout> (Resource.Id.mainLayoutTop).Visibility = ViewStates.Visible;
+			MainAct.FindViewById<RelativeLayout> (Resource.Id.mainLayoutTop).Visibility = ViewStates.Visible;
 
 			// Offline, no view is inflated and null is returned, so the screen stays empty apart
 			// from the toast.
@@ -187,7 +187,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				if (notificationList != null && notificationList.Count > 0) {
 
 
-					((Activity)MainAct).RunOnUiThread (() => {
+					MainAct.RunOnUiThread (() => {
 
 						NewsAdapter adapter = new NewsAdapter (v.Context, notificationList);
 						notificationListView.Adapter = adapter;

@@ -61,7 +61,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			v = inflater.Inflate(Resource.Layout.fragment_photo_detail, container, false);
 
 			//Show title bar logo
-			((Activity)MainAct).FindViewById<RelativeLayout> (Resource.Id.mainLayoutTop).Visibility = ViewStates.Visible;
+			MainAct.FindViewById<RelativeLayout> (Resource.Id.mainLayoutTop).Visibility = ViewStates.Visible;
 
 			if(v != null)
 			{
@@ -85,7 +85,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			// Called on a pool thread; the views are touched only inside RunOnUiThread.
 			ShowLoading();
 
-			((Activity)MainAct).RunOnUiThread (() => {
+			MainAct.RunOnUiThread (() => {
 
 			if (photo != null) {
 

@@ -68,7 +68,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			v = inflater.Inflate(Resource.Layout.fragment_photos_list, container, false);
 
 			//Show title bar logo
-			((Activity)MainAct).FindViewById<RelativeLayout> (Resource.Id.mainLayoutTop).Visibility = ViewStates.Visible;
+			MainAct.FindViewById<RelativeLayout> (Resource.Id.mainLayoutTop).Visibility = ViewStates.Visible;
 
 			if (MainAct.IsDeviceOnline ()) {
 
@@ -112,7 +112,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			if (listaAlbums != null && listaAlbums.Count > 0) {
 					
 
-					((Activity)MainAct).RunOnUiThread (() => {
+					MainAct.RunOnUiThread (() => {
 
 						PhotoCategoryAdapter adapterPhoto = new PhotoCategoryAdapter (v.Context, listaAlbums, (int)Resources.GetDimension (Resource.Dimension.gridview_column_spacing));
 						adapterPhoto.ValueChanged += adapterPhoto_ValueChanged;

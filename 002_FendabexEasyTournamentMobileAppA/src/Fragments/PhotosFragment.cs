@@ -67,7 +67,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			View v = inflater.Inflate(Resource.Layout.fragment_photos, container, false);
 
 			//Show title bar logo
-			((Activity)MainAct).FindViewById<RelativeLayout> (Resource.Id.mainLayoutTop).Visibility = ViewStates.Visible;
+			MainAct.FindViewById<RelativeLayout> (Resource.Id.mainLayoutTop).Visibility = ViewStates.Visible;
 
 			if (MainAct.IsDeviceOnline ()) {
 
@@ -101,7 +101,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			// An empty or null result leaves the grid without an adapter; finally still hides the
 			// spinner.
 			if (listPhoto != null && listPhoto.Count > 0) {
-				((Activity)MainAct).RunOnUiThread (() => {
+				MainAct.RunOnUiThread (() => {
 
 					PhotoAdapter adapterPhoto = new PhotoAdapter (v.Context, listPhoto, (int)Resources.GetDimension (Resource.Dimension.gridview_column_spacing));
 					adapterPhoto.ValueChanged += adapterPhoto_ValueChanged;

@@ -67,7 +67,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
             // offline or the config isn't loaded, OnCreateView returns null and the fragment shows
             // no view.
             v = null;
-            ((Activity)MainAct).FindViewById<RelativeLayout>(Resource.Id.layoutTitle).Visibility = ViewStates.Visible;
+            MainAct.FindViewById<RelativeLayout>(Resource.Id.layoutTitle).Visibility = ViewStates.Visible;
             justOpenedDetail = false;
 
             if (MainAct.IsDeviceOnline())
@@ -82,7 +82,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
                         // the finally block, so it never stays on after an error.
                         this.ShowLoading(false);
 
-                        ((Activity)MainAct).RunOnUiThread(() =>
+                        MainAct.RunOnUiThread(() =>
                         {
 
                             // search the ATP and WTA tournaments

@@ -48,7 +48,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
             v = inflater.Inflate(Resource.Layout.resultsPage, container, false);
 
-            ((Activity)MainAct).FindViewById<RelativeLayout>(Resource.Id.layoutTitle).Visibility = ViewStates.Visible;
+            MainAct.FindViewById<RelativeLayout>(Resource.Id.layoutTitle).Visibility = ViewStates.Visible;
 
             if (MainAct.IsDeviceOnline())
             {

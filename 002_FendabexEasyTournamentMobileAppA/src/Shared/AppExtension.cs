@@ -94,8 +94,8 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared
 
         public static Bitmap CropBitmap(this Bitmap uiimage, int width, int height)
         {
-            var starty = (uiimage.Width > width) ? (int)((uiimage.Width - width) / 2) : 0;
-            var startx = (uiimage.Height > height) ? (int)((uiimage.Height - height) / 2) : 0;
+            var starty = (uiimage.Width > width) ? (uiimage.Width - width) / 2 : 0;
+            var startx = (uiimage.Height > height) ? (uiimage.Height - height) / 2 : 0;
             if (startx + height > uiimage.Height)
             {
                 height = uiimage.Height - startx;
@@ -195,7 +195,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared
             }
 
             ViewGroup.LayoutParams layoutParams = gridView.LayoutParameters;
-            layoutParams.Height = (int)Math.Round((double)(totalHeight / gridView.NumColumns)) + 5 * (listAdapter.Count - 1);
+            layoutParams.Height = totalHeight / gridView.NumColumns + 5 * (listAdapter.Count - 1);
             gridView.LayoutParameters = layoutParams;
         }
 

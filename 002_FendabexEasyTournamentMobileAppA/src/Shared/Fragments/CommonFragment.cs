@@ -90,7 +90,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Fragments
 		/// </summary>
 		private void SetTitle()
 		{
-			subTitle = ((Activity)MainAct).FindViewById<TextView> (Resource.Id.content_frame_subtitle);
+			subTitle = MainAct.FindViewById<TextView> (Resource.Id.content_frame_subtitle);
 			// A null or empty title leaves whatever subtitle is already shown.
 			if (subTitle != null && !string.IsNullOrEmpty (fragmentTitle)) {
 				subTitle.Text = fragmentTitle;
