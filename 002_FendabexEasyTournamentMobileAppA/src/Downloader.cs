@@ -116,8 +116,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 
             var url = string.Format(template, baseCorintoServiceUrl, tournamentGroupId, language);
             var response = await GetString(url);
-            var players = JsonConvert.DeserializeObject<List<Player>>(response);
-            return players;
+            return JsonConvert.DeserializeObject<List<Player>>(response);
         }
 
         public async Task<List<Notification>> GetNotificationAsync()
@@ -127,8 +126,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 
             var url = string.Format(template, tournamentGroupId, language);
             var response = await GetString(url);
-            var notifications = JsonConvert.DeserializeObject<List<Notification>>(response);
-            return notifications;
+            return JsonConvert.DeserializeObject<List<Notification>>(response);
         }
 
         public async Task<TournamentGroup> GetTournamentGroupAsync()
@@ -137,8 +135,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 
             var url = string.Format(template, baseServiceUrl, tournamentGroupId);
             var response = await GetString(url);
-            var tournament = JsonConvert.DeserializeObject<TournamentGroup>(response);
-            return tournament;
+            return JsonConvert.DeserializeObject<TournamentGroup>(response);
         }
 
         public async Task<List<News>> GetNewsAsync(int? maxElements = null)
@@ -151,8 +148,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 		        url = url + "&$top=" + 100;
 			
             var response = await GetString(url);
-            var news = JsonConvert.DeserializeObject<List<News>>(response);
-            return news;
+            return JsonConvert.DeserializeObject<List<News>>(response);
         }
 
         public async Task<List<Menu>> GetMenuAsync(string name)
@@ -161,8 +157,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 			    string.Format("{0}api/Menu/{1}/{2}/{3}" , baseServiceUrl, language, tournamentGroupId, name);
 		
             var response = await GetString(url);
-            var menu = JsonConvert.DeserializeObject<List<Menu>>(response);
-            return menu;
+            return JsonConvert.DeserializeObject<List<Menu>>(response);
         }
         public async Task<List<PhotoGalleryItem>> GetPhotoGalleriesAsync(int categoryId)
         {
@@ -170,8 +165,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 				string.Format("{0}api/PhotoGalleries/{1}/{2}/?$filter=CategoryId eq {3}", baseServiceUrl, language, tournamentGroupId, categoryId);
 		
             var response = await GetString(url);
-            var photos = JsonConvert.DeserializeObject<List<PhotoGalleryItem>>(response);
-            return photos;
+            return JsonConvert.DeserializeObject<List<PhotoGalleryItem>>(response);
         }
 
         public async Task<List<PhotoGalleryCategory>> GetPhotoGalleryCategoriesAsync()
@@ -180,8 +174,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 				string.Format("{0}api/PhotoGalleryCategories/{1}/{2}" , baseServiceUrl, language, tournamentGroupId);
 			
             var response = await GetString(url);
-            var categories = JsonConvert.DeserializeObject<List<PhotoGalleryCategory>>(response);
-            return categories;
+            return JsonConvert.DeserializeObject<List<PhotoGalleryCategory>>(response);
         }
 
         public async Task<List<VideoGalleryItem>> GetVideoGalleriesAsync(VideoGalleryCategory category)
@@ -190,8 +183,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 				string.Format("{0}api/VideoGalleries/{1}/{2}/?$filter=Category eq '{3}' and Year eq {4}", baseServiceUrl, language, tournamentGroupId, category, DateTime.Now.Year);
 			
             var response = await GetString(url);
-            var videos = JsonConvert.DeserializeObject<List<VideoGalleryItem>>(response);
-            return videos;
+            return JsonConvert.DeserializeObject<List<VideoGalleryItem>>(response);
         }
 
         public async Task<List<CourtLiveSchedule>> GetLiveSchedule()
@@ -200,16 +192,13 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 				string.Format("{0}api/highlights/{1}/", baseCorintoServiceUrl, tournamentGroupId);
 			
             var response = await GetString(url);
-            var courts = JsonConvert.DeserializeObject<List<CourtLiveSchedule>>(response);
-            return courts;
+            return JsonConvert.DeserializeObject<List<CourtLiveSchedule>>(response);
         }
 
         private async Task<string> GetString(string url)
         {
             using var client = new HttpClient();
-            var response = await client.GetStringAsync(url);
-
-            return response;
+            return await client.GetStringAsync(url);
         }
     }
 

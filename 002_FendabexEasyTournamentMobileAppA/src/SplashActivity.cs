@@ -100,9 +100,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android {
 		    var global = AppGlobal.Instance;
 
 		    if (global.isConfigLoaded) {
-				var menu =
-					await global.currentTournamentServices.GetMenuAsync(global.menuName);
-				return menu;
+				return await global.currentTournamentServices.GetMenuAsync(global.menuName);
 			}
 		    return null;
 	    }
@@ -112,9 +110,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android {
 		    var global = AppGlobal.Instance;
 
 		    if (global.isConfigLoaded) {
-			    var list =
-				    await global.currentTournamentServices.GetPlayersAsync ();
-			    return list;
+			    return await global.currentTournamentServices.GetPlayersAsync ();
 		    }
 		    return null;
 	    }
@@ -129,9 +125,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android {
 
 				global.currentTournamentServices = new Downloader(global.tournamentId, global.deviceLanguageName);
 
-			    var tournamentGroup =
-				    await global.currentTournamentServices.GetTournamentGroupAsync ();
-			    return tournamentGroup;
+			    return await global.currentTournamentServices.GetTournamentGroupAsync ();
 		    }
 		    return null;
 	    }

@@ -48,9 +48,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 		{
 			base.OnCreateView(inflater, container, savedInstanceState);
 
-			View view = null;
-
-			view = inflater.Inflate(Resource.Layout.ImageRotatorFragment, container, false);
+			View view = inflater.Inflate(Resource.Layout.ImageRotatorFragment, container, false);
 
 			if (view != null)
 			{

@@ -161,9 +161,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 		{
 			AppGlobal sharedGlobal = AppGlobal.Instance;
 
-			List<News> items = await sharedGlobal.currentTournamentServices.GetNewsAsync();
-
-			return items;
+			return await sharedGlobal.currentTournamentServices.GetNewsAsync();
 		}
 
 		private async void LoadNews(){

@@ -95,8 +95,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
         public async Task<IList<Notification>> GetNotifications()
         {
             AppGlobal global = AppGlobal.Instance;
-            List<Notification> notifications = await global.currentTournamentServices.GetNotificationAsync();
-            return notifications;
+            return await global.currentTournamentServices.GetNotificationAsync();
         }
 
         /// <summary>

@@ -154,9 +154,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
 			// Without a loaded configuration there is no service to ask, so null is returned.
 			if (sharedGlobal.isConfigLoaded) {
-				List<PhotoGalleryCategory> listaAlbum = await sharedGlobal.currentTournamentServices.GetPhotoGalleryCategoriesAsync();
-
-				return listaAlbum;
+				return await sharedGlobal.currentTournamentServices.GetPhotoGalleryCategoriesAsync();
 			}
 			return null;
 		}

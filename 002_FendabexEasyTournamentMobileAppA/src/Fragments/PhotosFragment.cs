@@ -127,8 +127,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
 			// Ids of zero or less, or no loaded configuration, give null and no network call.
 			if (sharedGlobal.isConfigLoaded && this.idCategory > 0) {
-				List<PhotoGalleryItem> items = await sharedGlobal.currentTournamentServices.GetPhotoGalleriesAsync (this.idCategory);
-				return items;
+				return await sharedGlobal.currentTournamentServices.GetPhotoGalleriesAsync (this.idCategory);
 			}
 			return null;
 		}

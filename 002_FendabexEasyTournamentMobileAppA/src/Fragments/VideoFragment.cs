@@ -139,11 +139,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
             // clears the grid.
             if (g.isConfigLoaded && videoCategoryId.HasValue)
             {
-                TaskCompletionSource<List<VideoGalleryItem>> completionSource = new TaskCompletionSource<List<VideoGalleryItem>>();
-                List<VideoGalleryItem> result = null;
-                List<VideoGalleryItem> list = await g.currentTournamentServices.GetVideoGalleriesAsync((VideoGalleryCategory)videoCategoryId);
-                result = list;
-                return result;
+                return await g.currentTournamentServices.GetVideoGalleriesAsync((VideoGalleryCategory)videoCategoryId);
             }
             return null;
         }

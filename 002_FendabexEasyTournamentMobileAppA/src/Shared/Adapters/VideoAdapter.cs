@@ -42,8 +42,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
             var matchYoutubeVideo = YoutubeVideoRegex.Match(url);
             if (!matchYoutubeVideo.Success)
                 return null;
-            var thumbnailUrl = $"http://img.youtube.com/vi/{matchYoutubeVideo.Groups[1].Value}/0.jpg";
-            return thumbnailUrl;
+            return $"http://img.youtube.com/vi/{matchYoutubeVideo.Groups[1].Value}/0.jpg";
 
         }
         public VideoAdapter(Context context, IList<VideoGalleryItem> videos, int maxWidthCell)
