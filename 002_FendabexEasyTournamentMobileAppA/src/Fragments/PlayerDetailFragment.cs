@@ -217,19 +217,17 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				case 1: //with1
 					//SETUP CONTAINERS
 					LinearLayout verticalContainer = new LinearLayout (Context);
-					// In LinearLayout.LayoutParams, -1 is MATCH_PARENT and -2 is WRAP_CONTENT.
-					// This holds for every layout size in this file.
-					verticalContainer.LayoutParameters = new LinearLayout.LayoutParams (-1, -1);
+					verticalContainer.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 					verticalContainer.Orientation = Orientation.Vertical;
 					verticalContainer.SetBackgroundColor (Resources.GetColor (Resource.Color.league_bg));
 
 					LinearLayout verticalOneChild = new LinearLayout (Context);
-					verticalOneChild.LayoutParameters = new LinearLayout.LayoutParams (-1, -1);
+					verticalOneChild.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 					verticalOneChild.Orientation = Orientation.Vertical;
 
 					//BUTTON
 					Button placement = new Button (Context);
-					placement.LayoutParameters = new LinearLayout.LayoutParams (-1, -2);
+					placement.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 					placement.Text = player.Placements[0].DrawType;
 					placement.SetTextColor (Resources.GetColor (Resource.Color.white));
 					placement.Typeface = Typeface.DefaultBold;
@@ -240,11 +238,11 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
 					//CONTENTS
 					LinearLayout viewsHolder = new LinearLayout (Context);
-					viewsHolder.LayoutParameters = new LinearLayout.LayoutParams (-1, -2);
+					viewsHolder.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 					viewsHolder.Orientation = Orientation.Vertical;
 
 					LinearLayout viewsHolderForOne = new LinearLayout (Context);
-					viewsHolderForOne.LayoutParameters = new LinearLayout.LayoutParams (-2, -2);
+					viewsHolderForOne.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 					viewsHolderForOne.Orientation = Orientation.Vertical;
 
 					CreateBasicDataForPlacement (viewsHolder, player.Placements[0]);
@@ -261,7 +259,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 					verticalContainer.AddView (viewsHolder);
 
 					//contents inside placements
-					ScrollView sv = new ScrollView (Context) { LayoutParameters = new LinearLayout.LayoutParams (-1, -1) };
+					ScrollView sv = new ScrollView (Context) { LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent) };
 					sv.AddView (verticalContainer);
 
 					matchesLinearLayout.AddView (sv);
@@ -270,12 +268,12 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
 					//SETUP CONTAINERS
 					LinearLayout verticalContainerWith2 = new LinearLayout (Context);
-					verticalContainerWith2.LayoutParameters = new LinearLayout.LayoutParams (-1, -1);
+					verticalContainerWith2.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 					verticalContainerWith2.Orientation = Orientation.Vertical;
 					verticalContainerWith2.SetBackgroundColor (Resources.GetColor (Resource.Color.league_bg));
 
 					LinearLayout horizontalContainerWith2 = new LinearLayout (Context);
-					horizontalContainerWith2.LayoutParameters = new LinearLayout.LayoutParams (-1, -1);
+					horizontalContainerWith2.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 					horizontalContainerWith2.Orientation = Orientation.Horizontal;
 
 					//BUTTONS
@@ -303,17 +301,17 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 					// One page per draw, placed under the tab row. Exactly one page is Visible at
 					// a time, and the others are Gone, so they take no space.
 					LinearLayout verticalMainLayout1 = new LinearLayout (Context);
-					verticalMainLayout1.LayoutParameters = new LinearLayout.LayoutParams (-1, -2);
+					verticalMainLayout1.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 					verticalMainLayout1.Orientation = Orientation.Vertical;
 					LinearLayout verticalMainLayout2 = new LinearLayout (Context);
-					verticalMainLayout2.LayoutParameters = new LinearLayout.LayoutParams (-1, -2);
+					verticalMainLayout2.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 					verticalMainLayout2.Orientation = Orientation.Vertical;
 
 					LinearLayout viewsHolder1 = new LinearLayout (Context);
-					viewsHolder1.LayoutParameters = new LinearLayout.LayoutParams (-2, -2);
+					viewsHolder1.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 					viewsHolder1.Orientation = Orientation.Vertical;
 					LinearLayout viewsHolder2 = new LinearLayout (Context);
-					viewsHolder2.LayoutParameters = new LinearLayout.LayoutParams (-2, -2);
+					viewsHolder2.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 					viewsHolder2.Orientation = Orientation.Vertical;
 
 					CreateBasicDataForPlacement (verticalMainLayout1, player.Placements[0]);
@@ -342,7 +340,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 					verticalContainerWith2.AddView (verticalMainLayout1);
 					verticalContainerWith2.AddView (verticalMainLayout2);
 
-					ScrollView scrollView = new ScrollView (Context) { LayoutParameters = new LinearLayout.LayoutParams (-1, -1) };
+					ScrollView scrollView = new ScrollView (Context) { LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent) };
 					scrollView.AddView (verticalContainerWith2);
 
 					matchesLinearLayout.AddView (scrollView);
@@ -373,12 +371,12 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 				case 3: //with 3
 					//SETUP CONTAINERS
 					LinearLayout verticalContainerWith3 = new LinearLayout (Context);
-					verticalContainerWith3.LayoutParameters = new LinearLayout.LayoutParams (-1, -1);
+					verticalContainerWith3.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 					verticalContainerWith3.Orientation = Orientation.Vertical;
 					verticalContainerWith3.SetBackgroundColor (Resources.GetColor (Resource.Color.league_bg));
 
 					LinearLayout horizontalContainerWith3 = new LinearLayout (Context);
-					horizontalContainerWith3.LayoutParameters = new LinearLayout.LayoutParams (-1, -1);
+					horizontalContainerWith3.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 					horizontalContainerWith3.Orientation = Orientation.Horizontal;
 
 					//BUTTONS
@@ -410,23 +408,23 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 					horizontalContainerWith3.AddView (placement5);
 
 					LinearLayout verticalMainLayout3 = new LinearLayout (Context);
-					verticalMainLayout3.LayoutParameters = new LinearLayout.LayoutParams (-1, -2);
+					verticalMainLayout3.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 					verticalMainLayout3.Orientation = Orientation.Vertical;
 					LinearLayout verticalMainLayout4 = new LinearLayout (Context);
-					verticalMainLayout4.LayoutParameters = new LinearLayout.LayoutParams (-1, -2);
+					verticalMainLayout4.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 					verticalMainLayout4.Orientation = Orientation.Vertical;
 					LinearLayout verticalMainLayout5 = new LinearLayout (Context);
-					verticalMainLayout5.LayoutParameters = new LinearLayout.LayoutParams (-1, -2);
+					verticalMainLayout5.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 					verticalMainLayout5.Orientation = Orientation.Vertical;
 
 					LinearLayout viewsHolder31 = new LinearLayout (Context);
-					viewsHolder31.LayoutParameters = new LinearLayout.LayoutParams (-2, -2);
+					viewsHolder31.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 					viewsHolder31.Orientation = Orientation.Vertical;
 					LinearLayout viewsHolder32 = new LinearLayout (Context);
-					viewsHolder32.LayoutParameters = new LinearLayout.LayoutParams (-2, -2);
+					viewsHolder32.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 					viewsHolder32.Orientation = Orientation.Vertical;
 					LinearLayout viewsHolder33 = new LinearLayout (Context);
-					viewsHolder33.LayoutParameters = new LinearLayout.LayoutParams (-2, -2);
+					viewsHolder33.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 					viewsHolder33.Orientation = Orientation.Vertical;
 
 					CreateBasicDataForPlacement (verticalMainLayout3, player.Placements[0]);
@@ -464,7 +462,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 					verticalContainerWith3.AddView (verticalMainLayout4);
 					verticalContainerWith3.AddView (verticalMainLayout5);
 
-					ScrollView scrollView3 = new ScrollView (Context) { LayoutParameters = new LinearLayout.LayoutParams (-1, -1) };
+					ScrollView scrollView3 = new ScrollView (Context) { LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent) };
 					scrollView3.AddView (verticalContainerWith3);
 
 					matchesLinearLayout.AddView (scrollView3);
@@ -510,12 +508,12 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
 					//SETUP CONTAINERS
 					LinearLayout verticalContainerWith4 = new LinearLayout (Context);
-					verticalContainerWith4.LayoutParameters = new LinearLayout.LayoutParams (-1, -1);
+					verticalContainerWith4.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 					verticalContainerWith4.Orientation = Orientation.Vertical;
 					verticalContainerWith4.SetBackgroundColor (Resources.GetColor(Resource.Color.league_bg));
 
 					LinearLayout horizontalContainerWith4 = new LinearLayout (Context);
-					horizontalContainerWith4.LayoutParameters = new LinearLayout.LayoutParams (-1, -1);
+					horizontalContainerWith4.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 					horizontalContainerWith4.Orientation = Orientation.Horizontal;
 
 					//BUTTONS
@@ -554,29 +552,29 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 					horizontalContainerWith4.AddView (placement9);
 
 					LinearLayout verticalMainLayout6 = new LinearLayout (Context);
-					verticalMainLayout6.LayoutParameters = new LinearLayout.LayoutParams (-1, -2);
+					verticalMainLayout6.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 					verticalMainLayout6.Orientation = Orientation.Vertical;
 					LinearLayout verticalMainLayout7 = new LinearLayout (Context);
-					verticalMainLayout7.LayoutParameters = new LinearLayout.LayoutParams (-1, -2);
+					verticalMainLayout7.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 					verticalMainLayout7.Orientation = Orientation.Vertical;
 					LinearLayout verticalMainLayout8 = new LinearLayout (Context);
-					verticalMainLayout8.LayoutParameters = new LinearLayout.LayoutParams (-1, -2);
+					verticalMainLayout8.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 					verticalMainLayout8.Orientation = Orientation.Vertical;
 					LinearLayout verticalMainLayout9 = new LinearLayout (Context);
-					verticalMainLayout9.LayoutParameters = new LinearLayout.LayoutParams (-1, -2);
+					verticalMainLayout9.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 					verticalMainLayout9.Orientation = Orientation.Vertical;
 
 					LinearLayout viewsHolder41 = new LinearLayout (Context);
-					viewsHolder41.LayoutParameters = new LinearLayout.LayoutParams (-2, -2);
+					viewsHolder41.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 					viewsHolder41.Orientation = Orientation.Vertical;
 					LinearLayout viewsHolder42 = new LinearLayout (Context);
-					viewsHolder42.LayoutParameters = new LinearLayout.LayoutParams (-2, -2);
+					viewsHolder42.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 					viewsHolder42.Orientation = Orientation.Vertical;
 					LinearLayout viewsHolder43 = new LinearLayout (Context);
-					viewsHolder43.LayoutParameters = new LinearLayout.LayoutParams (-2, -2);
+					viewsHolder43.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 					viewsHolder43.Orientation = Orientation.Vertical;
 					LinearLayout viewsHolder44 = new LinearLayout (Context);
-					viewsHolder44.LayoutParameters = new LinearLayout.LayoutParams (-2, -2);
+					viewsHolder44.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 					viewsHolder44.Orientation = Orientation.Vertical;
 
 					CreateBasicDataForPlacement (verticalMainLayout6, player.Placements[0]);
@@ -625,7 +623,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 					verticalContainerWith4.AddView (verticalMainLayout8);
 					verticalContainerWith4.AddView (verticalMainLayout9);
 
-					ScrollView scrollView4 = new ScrollView (Context) { LayoutParameters = new LinearLayout.LayoutParams (-1, -1) };
+					ScrollView scrollView4 = new ScrollView (Context) { LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent) };
 					scrollView4.AddView (verticalContainerWith4);
 
 					matchesLinearLayout.AddView (scrollView4);
@@ -795,7 +793,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 		void CreateText(string text, string value, float topMargin)
 		{
 			LinearLayout horizontalContainer = new LinearLayout(Context);
-			horizontalContainer.LayoutParameters = new LinearLayout.LayoutParams(-2, -2);
+			horizontalContainer.LayoutParameters = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 			horizontalContainer.Orientation = Orientation.Horizontal;
 
 			TextView title = new TextView(Context) { Text = text};
@@ -838,14 +836,14 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 		void CreateText (ViewGroup containerDetail, string text, string round, Placement placement, int roundIndex, bool bold, Color textColor)
 		{
 			LinearLayout horizontalContainer = new LinearLayout (Context);
-			horizontalContainer.LayoutParameters = new LinearLayout.LayoutParams (-2, -2);
+			horizontalContainer.LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 			horizontalContainer.Orientation = Orientation.Horizontal;
 
 			TextView tvRound = new TextView (Context) { Text = round};
 			tvRound.TextSize = 13; 
 			tvRound.Gravity = GravityFlags.Left;
 
-			LinearLayout.LayoutParams lpRound = new LinearLayout.LayoutParams (-1, -1);
+			LinearLayout.LayoutParams lpRound = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 			// The margins are in raw pixels, not dp, so the gap looks different across screen
 			// densities.
 			lpRound.SetMargins (5, 0, 0, 0);
@@ -854,7 +852,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
 			TextView tvChild = new TextView (Context);
 			tvChild.TextSize = 13; 
-			LinearLayout.LayoutParams lp = new LinearLayout.LayoutParams (-1, -1);
+			LinearLayout.LayoutParams lp = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 			lp.SetMargins (10, 0, 0, 0);
 			tvChild.LayoutParameters = lp;
 			tvChild.Text = text;
