@@ -71,9 +71,9 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 					contentFrag = new RotatorFragment("");
 				}
 			}
-			catch (Exception c) {
+			catch (Exception ex) {
 
-				AppDialog.ToastError (this, c);
+				AppDialog.ToastError (this, ex);
 
 				// Guarantees a page for the transaction below even when setup failed before
 				// contentFrag was assigned.
@@ -92,7 +92,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 
 			// Set Menu button events.
 			ImageButton btnMenu = FindViewById<ImageButton>(Resource.Id.button_menu);
-			btnMenu.Click += new EventHandler(image_Click);
+			btnMenu.Click += new EventHandler(menuButton_Click);
 
 			ImageButton btnBack = FindViewById<ImageButton>(Resource.Id.button_back);
 			btnBack.Click += new EventHandler(backButton_Click);
@@ -154,7 +154,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android
 			base.SlidingMenu.ShowContent(true);
 		}
 
-		void image_Click(object sender, EventArgs e)
+		void menuButton_Click(object sender, EventArgs e)
 		{
 			base.Toggle();
 

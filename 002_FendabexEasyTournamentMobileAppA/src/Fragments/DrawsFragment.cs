@@ -277,13 +277,13 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			}
 		}
 
-		private void LoadChooserDraw(int numberOfDraws, int tourId)
+		private void LoadChooserDraw(int numberOfRounds, int tourId)
 		{
 			this.rounds = new List<SpinnerModel>();
 
 			InitImageButtons();
 
-			for (int i = 1; i<= numberOfDraws; i++)
+			for (int i = 1; i<= numberOfRounds; i++)
 			{
 				var model = new SpinnerModel() { text = i.ToString(), id = i };
 				this.rounds.Add(model);
@@ -400,9 +400,9 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			}
 		}
 
-		private void ShowDraw(int tourId, int i)
+		private void ShowDraw(int tourId, int round)
 		{
-			var key = String.Format("{0}:{1}", tourId, i);
+			var key = String.Format("{0}:{1}", tourId, round);
 			// A round whose draw has not been fetched (yet) shows nothing.
 			this.DrawsHtml.TryGetValue(key, out var content);
 			var tournamentUrl = String.Format("http://ws1.draws-host.example/Club/");

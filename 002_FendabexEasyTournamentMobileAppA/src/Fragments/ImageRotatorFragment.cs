@@ -54,12 +54,12 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			{
 				if (news != null)
 				{
-					var image = new AppImages(true);
+					var images = new AppImages(true);
 					this.image = view.FindViewById<ImageView>(Resource.Id.imageRotatorImg);
 
 					try
 					{
-						image.LoadLargeImageAsync(this.image, news.Image, this.width, this.height);
+						images.LoadLargeImageAsync(this.image, news.Image, this.width, this.height);
 					}
 					catch(Exception)
 					{

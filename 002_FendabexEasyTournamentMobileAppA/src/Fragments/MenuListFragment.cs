@@ -33,14 +33,14 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 	/// </summary>
 	public class MenuListFragment : ListFragment
 	{
-		public override View OnCreateView(LayoutInflater inflater, ViewGroup p1, Bundle p2)
+		public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
 			return inflater.Inflate (Resource.Layout.fragment_list_menu, null);
 		}
 
-		public override void OnActivityCreated (Bundle p0)
+		public override void OnActivityCreated (Bundle savedInstanceState)
 		{
-			base.OnActivityCreated (p0);
+			base.OnActivityCreated (savedInstanceState);
 
 			ArrayAdapter<string> adapter;
 			// With no menu loaded, the list shows two fixed messages instead of sections, and any
@@ -67,7 +67,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
 
 
-		public override void OnListItemClick (ListView p0, View p1, int position, long p3)
+		public override void OnListItemClick (ListView l, View v, int position, long id)
 		{
 			Fragment fragment = null;
 

@@ -30,7 +30,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 	/// </summary>
 	public class NewsFragment : CommonFragment
 	{
-		ListView notificationListView;
+		ListView newsListView;
 		TextView titleTextView;
 		TextView contentTextView;
 		TextView dateTextView;
@@ -38,7 +38,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 		View v;
 		ScrollView scroller;
 
-		IList<News> notificationList;
+		IList<News> newsList;
 		int selectedNewsId;
 
 		public NewsFragment(string fragmentTitle)
@@ -88,7 +88,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 					try {
 				
 				
-						notificationListView = v.FindViewById<ListView>(Resource.Id.newsListView);
+						newsListView = v.FindViewById<ListView>(Resource.Id.newsListView);
 
 						// The detail widgets exist only in the tablet layout; on phones they stay
 						// null.
@@ -103,10 +103,10 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 						}
 
 
-						if (notificationListView != null) {
+						if (newsListView != null) {
 
 						
-							notificationListView.ItemClick+= newsListView_ItemClick;
+							newsListView.ItemClick+= newsListView_ItemClick;
 
 
 
@@ -133,9 +133,9 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
 			selectedNewsId = e.Position;
 
-			// Position indexes notificationList directly, so the adapter must be built from the
+			// Position indexes newsList directly, so the adapter must be built from the
 			// same list.
-			News news = notificationList [selectedNewsId];
+			News news = newsList [selectedNewsId];
 
 			if (news != null) {
 
@@ -171,29 +171,29 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
 				// Fetches only when nothing was restored from the cache; a restored non-empty list
 				// skips the network.
-				if (notificationList == null || notificationList.Count == 0) {
+				if (newsList == null || newsList.Count == 0) {
 					ShowLoading ();
 
-					notificationList = await GetNews ();
+					newsList = await GetNews ();
 
 					// Kept in AppCache so a re-created fragment can reuse it.
-					AppCache.Current.news = notificationList;
+					AppCache.Current.news = newsList;
 
 					HideLoading ();
 				}
 
-				if (notificationList != null && notificationList.Count > 0) {
+				if (newsList != null && newsList.Count > 0) {
 
 
 					MainAct.RunOnUiThread (() => {
 
-						NewsAdapter adapter = new NewsAdapter (v.Context, notificationList);
-						notificationListView.Adapter = adapter;
+						NewsAdapter adapter = new NewsAdapter (v.Context, newsList);
+						newsListView.Adapter = adapter;
 
 						if (isTablet) {
 							// A negative saved index falls back to the first item; an index beyond
 							// the list throws and reaches the toast below.
-							LoadTabletNews (notificationList [selectedNewsId >= 0 ? selectedNewsId : 0]);
+							LoadTabletNews (newsList [selectedNewsId >= 0 ? selectedNewsId : 0]);
 						}
 
 					});
@@ -241,7 +241,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
 			// The list travels through AppCache rather than the bundle; only the selected index
 			// goes in the bundle.
-			AppCache.Current.news = notificationList;
+			AppCache.Current.news = newsList;
 
 			base.OnSaveInstanceState(outState);
 		}
@@ -255,7 +255,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 			}
 
 			if (AppCache.Current.news != null) {
-				notificationList = AppCache.Current.news;
+				newsList = AppCache.Current.news;
 
 				// Cleared after reading so a later, fresh instance fetches again instead of
 				// reusing stale data.

@@ -201,14 +201,14 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
         private void LoadPlayersCategories()
         {
             var layoutAtp = v.FindViewById<RelativeLayout>(Resource.Id.layoutATP);
-            layoutAtp.Click += this.atpImageView_Click;
+            layoutAtp.Click += this.layoutAtp_Click;
 
 
             var layoutWta = v.FindViewById<RelativeLayout>(Resource.Id.layoutWTA);
-            layoutWta.Click += wtaImageView_Click;
+            layoutWta.Click += layoutWta_Click;
         }
 
-        private void wtaImageView_Click(object sender, EventArgs e)
+        private void layoutWta_Click(object sender, EventArgs e)
         {
             // Scrolls back to the top so the newly loaded list is seen from its first row; the
             // lookup is null-checked because the layout may have no scrollView.
@@ -224,7 +224,7 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
             LoadWTA();
         }
 
-        private void atpImageView_Click(object sender, EventArgs e)
+        private void layoutAtp_Click(object sender, EventArgs e)
         {
             this.playersScroller = v.FindViewById<ScrollView>(Resource.Id.scrollView);
             if (this.playersScroller != null)
@@ -274,10 +274,10 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
                 Player player = this.playersWomenDoubles[e.Position];
 
-                PlayerDetailFragment analysisDifferencePlayerFragment = new PlayerDetailFragment(
+                PlayerDetailFragment playerDetailFragment = new PlayerDetailFragment(
                     AppGlobal.Instance.GetPlayerName(player.Id),
                     player);
-                MainAct.SwitchContent(analysisDifferencePlayerFragment);
+                MainAct.SwitchContent(playerDetailFragment);
             }
         }
 
@@ -289,10 +289,10 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
                 Player player = this.playersWomenSingles[e.Position];
 
-                PlayerDetailFragment analysisDifferencePlayerFragment = new PlayerDetailFragment(
+                PlayerDetailFragment playerDetailFragment = new PlayerDetailFragment(
                     AppGlobal.Instance.GetPlayerName(player.Id),
                     player);
-                MainAct.SwitchContent(analysisDifferencePlayerFragment);
+                MainAct.SwitchContent(playerDetailFragment);
             }
         }
 
@@ -304,10 +304,10 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
                 Player player = this.playersMenDoubles[e.Position];
 
-                PlayerDetailFragment analysisDifferencePlayerFragment = new PlayerDetailFragment(
+                PlayerDetailFragment playerDetailFragment = new PlayerDetailFragment(
                     AppGlobal.Instance.GetPlayerName(player.Id),
                     player);
-                MainAct.SwitchContent(analysisDifferencePlayerFragment);
+                MainAct.SwitchContent(playerDetailFragment);
             }
         }
 
@@ -319,10 +319,10 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
 
                 Player player = this.playersMenSingles[e.Position];
 
-                PlayerDetailFragment analysisDifferencePlayerFragment = new PlayerDetailFragment(
+                PlayerDetailFragment playerDetailFragment = new PlayerDetailFragment(
                     AppGlobal.Instance.GetPlayerName(player.Id),
                     player);
-                MainAct.SwitchContent(analysisDifferencePlayerFragment);
+                MainAct.SwitchContent(playerDetailFragment);
             }
         }
 

@@ -207,8 +207,8 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Fragments
             {
                 justOpenedDetail = true;
                 // The adapter raises the event with the tapped item as sender.
-                VideoGalleryItem cat = sender as VideoGalleryItem;
-                VideoDetailFragment frag = new VideoDetailFragment(cat.Title, cat);
+                VideoGalleryItem video = sender as VideoGalleryItem;
+                VideoDetailFragment frag = new VideoDetailFragment(video.Title, video);
                 MainAct.SwitchContent(frag);
             }
         }

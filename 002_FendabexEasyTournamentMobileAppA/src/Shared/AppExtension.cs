@@ -92,38 +92,38 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared
             return imageBitmap;
         }
 
-        public static Bitmap CropBitmap(this Bitmap uiimage, int width, int height)
+        public static Bitmap CropBitmap(this Bitmap image, int width, int height)
         {
-            var starty = (uiimage.Width > width) ? (uiimage.Width - width) / 2 : 0;
-            var startx = (uiimage.Height > height) ? (uiimage.Height - height) / 2 : 0;
-            if (startx + height > uiimage.Height)
+            var startx = (image.Width > width) ? (image.Width - width) / 2 : 0;
+            var starty = (image.Height > height) ? (image.Height - height) / 2 : 0;
+            if (starty + height > image.Height)
             {
-                height = uiimage.Height - startx;
+                height = image.Height - starty;
             }
-            if (starty + width > uiimage.Width)
+            if (startx + width > image.Width)
             {
-                width = uiimage.Width - starty;
+                width = image.Width - startx;
             }
-            return Bitmap.CreateBitmap(uiimage, starty, startx, width, height);
+            return Bitmap.CreateBitmap(image, startx, starty, width, height);
         }
 
-        public static Bitmap ScaleBitmap(this Bitmap uiimage, int width, int height)
+        public static Bitmap ScaleBitmap(this Bitmap image, int width, int height)
         {
             Bitmap bitmap = null;
             if (width > 0 && height > 0)
             {
-                if ((float)uiimage.Width / uiimage.Height < (float)width / height)
+                if ((float)image.Width / image.Height < (float)width / height)
                 {
-                    float scaleHeight = uiimage.Height * ((float)width / uiimage.Width);
-                    bitmap = Bitmap.CreateScaledBitmap(uiimage, width, (int)scaleHeight, true);
+                    float scaleHeight = image.Height * ((float)width / image.Width);
+                    bitmap = Bitmap.CreateScaledBitmap(image, width, (int)scaleHeight, true);
                 }
                 else
                 {
-                    float scaleWidth = uiimage.Width * ((float)height / uiimage.Height);
-                    bitmap = Bitmap.CreateScaledBitmap(uiimage, (int)scaleWidth, height, true);
+                    float scaleWidth = image.Width * ((float)height / image.Height);
+                    bitmap = Bitmap.CreateScaledBitmap(image, (int)scaleWidth, height, true);
                 }
             }
-            return bitmap == null ? uiimage : bitmap;
+            return bitmap == null ? image : bitmap;
         }
 
         public static void RecycleBitmap(this ImageView imageViewControl)

@@ -63,15 +63,15 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
 			}
 
 
-			TextView textView1 = view.FindViewById<TextView> (Resource.Id.ntitle);
-			TextView textView2 = view.FindViewById<TextView> (Resource.Id.ndesc);
+			TextView titleTextView = view.FindViewById<TextView> (Resource.Id.ntitle);
+			TextView shortContentTextView = view.FindViewById<TextView> (Resource.Id.ndesc);
 			ImageView iv = view.FindViewById<ImageView> (Resource.Id.ncimage);
 
 
 			// If any of the three child views is missing, the row is returned unfilled.
-			if (textView1 != null && textView2 != null && iv != null) {
-				textView1.Text = newsObj.Title;
-				textView2.Text = newsObj.ShortContent;
+			if (titleTextView != null && shortContentTextView != null && iv != null) {
+				titleTextView.Text = newsObj.Title;
+				shortContentTextView.Text = newsObj.ShortContent;
 				iv.Tag = newsObj.Thumbnail;
 				LoadLazyImage (iv, newsObj.Thumbnail);
 			}

@@ -62,15 +62,15 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
 				};
 			}
 
-			PhotoGalleryCategory ticket = this [position];
+			PhotoGalleryCategory category = this [position];
 			// This cell uses the same tvpg and ivpg view ids as the photo cell.
 			TextView textView = convertView.FindViewById<TextView> (Resource.Id.tvpg);
-			textView.Text = ticket.Name;
+			textView.Text = category.Name;
 
 			ImageView imageView = convertView.FindViewById<ImageView> (Resource.Id.ivpg);
 			var images = new AppImages (true);
 			// The thumbnail is requested as a square, maxWidthCell on each side.
-			images.LoadLargeImageAsync (imageView, ticket.Thumbnail, maxWidthCell, maxWidthCell);
+			images.LoadLargeImageAsync (imageView, category.Thumbnail, maxWidthCell, maxWidthCell);
 			imageView.Tag = position;
 
 			return convertView;

@@ -64,14 +64,14 @@ namespace Fendabex.EasyTournamentMobileApp.Android.Shared.Adapters
 			}
 
 
-			TextView textView1 = view.FindViewById<TextView> (Resource.Id.ptitle);
-			textView1.Text = AppGlobal.Instance.GetPlayerNameForList (player.Id);
+			TextView nameTextView = view.FindViewById<TextView> (Resource.Id.ptitle);
+			nameTextView.Text = AppGlobal.Instance.GetPlayerNameForList (player.Id);
 
-			TextView textView2 = view.FindViewById<TextView> (Resource.Id.pdesc);
+			TextView rankingTextView = view.FindViewById<TextView> (Resource.Id.pdesc);
 
 			// Singles and singles qualification players show the singles value, others the
 			// doubles; a null value shows "-".
-			textView2.Text = (player.TournamentType == TournamentType.Single || player.TournamentType == TournamentType.SingleQualification) ? player.Singles ?? "-":player.Doubles ?? "-";
+			rankingTextView.Text = (player.TournamentType == TournamentType.Single || player.TournamentType == TournamentType.SingleQualification) ? player.Singles ?? "-":player.Doubles ?? "-";
 
 			ImageView iv = view.FindViewById<ImageView> (Resource.Id.pcimage);
 
