@@ -56,9 +56,18 @@ public sealed class Server : IDisposable
     /// <summary>How many requests so far had this text in their host, path or query.</summary>
     public int Requests(string text)
     {
-        Thread.Sleep(200);
-        lock (requests)
-            return requests.Count(r => r.Contains(text));
+        // A marker request is logged after all the app's earlier ones; once it is read, they are too.
+        var marker = "/marker/" + Guid.NewGuid();
+        using (var client = new System.Net.Http.HttpClient())
+            client.GetAsync($"http://127.0.0.1:{Port}{marker}").Wait();
+        for (int i = 0; i < 200; i++)
+        {
+            lock (requests)
+                if (requests.Any(r => r.Contains(marker)))
+                    return requests.Count(r => r.Contains(text));
+            Thread.Sleep(50);
+        }
+        throw new TimeoutException("the stand-in server's log stopped");
     }
 
     public static string Output(string project) => Path.Combine(Root, "stubs", project, "bin", Configuration, "net10.0", project + ".dll");
